@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using System.Threading;
+
+namespace Valrirex.Library
+{
+	[ComVisibleAttribute(false)]
+	public class ThreadSafe<T> where T : class, new() 
+	{
+		private Dictionary<int, T> 	m_data;
+
+		public ThreadSafe ()
+		{
+			m_data = new Dictionary<int, T>();
+		}
+
+		private void Check ()
+		{
+			if (! m_data.ContainsKey(Thread.CurrentThread.ManagedThreadId)) {
+				m_data.Add(Thread.CurrentThread.ManagedThreadId, new T());
+			}
+		}
+
+		public T Get()
+		{
+			try {
+				return m_data[Thread.CurrentThread.ManagedThreadId];
+			} catch {
+				Check ();
+				return Get();
+			}
+		}
+
+	}
+}

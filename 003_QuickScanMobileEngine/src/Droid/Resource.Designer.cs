@@ -1,0 +1,6 @@
+namespace Valrirex.QuickCount
+{
+	public class Resource : _Microsoft.Android.Resource.Designer.ResourceConstant
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace QuickApps.Handlers
+{
+    public interface IQuitHandler
+    {
+        void Quit();
+    }
+}

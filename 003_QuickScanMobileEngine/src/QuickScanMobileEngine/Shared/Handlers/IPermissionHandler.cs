@@ -1,0 +1,8 @@
+namespace QuickApps.Handlers
+{
+    public interface IPermissionHandler
+    {
+        Task<string> RequestStorageReadPermission();
+        Task<string> RequestStorageWritePermission();
+    }
+}

@@ -1,0 +1,7 @@
+namespace QuickApps.Handlers
+{
+    public interface ISoundHandler
+    {
+        void PlaySound(string sSoundFile);
+    }
+}

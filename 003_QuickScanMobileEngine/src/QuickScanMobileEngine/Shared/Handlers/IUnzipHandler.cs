@@ -1,0 +1,7 @@
+namespace QuickApps.Handlers
+{
+    public interface IUnzipHandler
+    {
+        void UnzipFiles(string zipFile, string dest);
+    }
+}

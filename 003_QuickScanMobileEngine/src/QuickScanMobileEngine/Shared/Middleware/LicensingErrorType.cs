@@ -1,0 +1,11 @@
+namespace Valrirex.Library.Middleware
+{
+	public enum LicensingErrorType
+	{
+		None,
+		UnknownError,
+		UnknownSalespoint,
+		WrongLicenseType,
+		LockKeyError,
+	};
+}

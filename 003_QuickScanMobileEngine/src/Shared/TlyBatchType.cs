@@ -1,0 +1,11 @@
+namespace QuickCount.Shared
+{
+    public enum TlyBatchType
+    {
+        Unknown,
+        AllItemsOneLocation,
+        AllItemsAllLocations,
+        CycleCount,
+        Transfer
+    }
+}

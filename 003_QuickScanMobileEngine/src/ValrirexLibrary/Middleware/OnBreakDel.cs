@@ -1,0 +1,4 @@
+namespace Valrirex.Library.Middleware
+{
+	public delegate void OnBreakDel(bool bPlaySound);
+}

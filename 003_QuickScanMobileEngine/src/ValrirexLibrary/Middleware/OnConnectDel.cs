@@ -1,0 +1,4 @@
+namespace Valrirex.Library.Middleware
+{
+	public delegate void OnConnectDel(bool bFirstConnect, bool bPlaySound);
+}

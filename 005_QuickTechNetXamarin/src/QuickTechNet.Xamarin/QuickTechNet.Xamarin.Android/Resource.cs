@@ -1,0 +1,11 @@
+namespace Valrirex.QuickTech
+{
+	public partial class Resource : _Microsoft.Android.Resource.Designer.ResourceConstant
+	{
+        public Resource()
+        {
+
+        }
+
+	}
+}

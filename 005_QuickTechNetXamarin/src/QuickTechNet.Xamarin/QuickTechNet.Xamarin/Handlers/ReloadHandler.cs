@@ -1,0 +1,8 @@
+namespace QuickApps.Handlers
+{
+    public interface IReloadHandler
+    {
+        void ReloadMainPage();
+
+    }
+}

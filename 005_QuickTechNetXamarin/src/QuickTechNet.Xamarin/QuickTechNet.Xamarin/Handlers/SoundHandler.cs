@@ -1,0 +1,8 @@
+namespace QuickApps.Handlers
+{
+    public interface ISoundHandler
+    {
+        void PlaySound(string sSoundFile);
+    }
+
+}
