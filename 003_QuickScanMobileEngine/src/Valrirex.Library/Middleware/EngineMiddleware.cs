@@ -134,10 +134,8 @@ namespace Valrirex.Library.Middleware
             return true;
         }
 
-        public delegate bool OnConnectDel(bool bFirstConnect = true, bool bPlaySound = true);
         public OnConnectDel OnConnect;
 
-        public delegate bool OnBreakDel(bool bPlaySound = true);
         public OnBreakDel OnBreak;
 
         private bool VerifySalesPoint(bool bForceLockKeys)

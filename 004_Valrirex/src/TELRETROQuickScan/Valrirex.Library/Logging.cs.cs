@@ -502,8 +502,8 @@ namespace Valrirex.Library
                 m_lMain.Log(sMessage, iSeverity);
         }
 
-        public static void Log(int iSev, string sMsg)
-            => Log(sMsg, iSev);
+        public static void Log(int dbgLevel, string csMessage)
+            => Log(csMessage, dbgLevel);
 
         public static void Log(int VerboseLevel, Func<string> func)
         {

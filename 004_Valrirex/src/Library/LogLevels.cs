@@ -1,0 +1,16 @@
+// The log level names that callers use and no file of the first commit defines.
+// Values follow Logging's severity scale (1 critical, 2 error, 3 warning, 4 high, 5 info) and the
+// parallel code that logs the same messages with plain numbers.
+namespace Valrirex.Library
+{
+    /// <summary>Level names for Logging.Log(int, string), as 004 CoreScanEngine calls them.</summary>
+    public static class eLL
+    {
+        public const int INFO = 2;
+    }
+
+    /// <summary>Named in a "using static" by 004 CoreScanEngine; it holds no member that is called.</summary>
+    public static class EzHelpers
+    {
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for MAUI's Microsoft.Maui.Devices namespace: 004 SiriusWebSocketClient.cs names it in a using
+// and calls nothing from it.
+namespace Microsoft.Maui.Devices
+{
+    public static class DeviceInfo
+    {
+    }
+}
