@@ -20,6 +20,28 @@ static class TestEnv
         Valrirex.Library.Directory.FixLocalDirectory(Path.Combine(Root, "lib"));
     }
 
+    /// <summary>Waits until the condition holds (checked every 50 ms), failing after the timeout.</summary>
+    public static void WaitFor(Func<bool> condition, string what, int seconds = 15)
+    {
+        var end = DateTime.Now.AddSeconds(seconds);
+        while (!condition())
+        {
+            if (DateTime.Now > end)
+                throw new Xunit.Sdk.XunitException("timed out waiting for " + what);
+            Thread.Sleep(50);
+        }
+    }
+
+    /// <summary>A fresh device whose app ini, written before the app starts, holds these lines.</summary>
+    public static AndroidHost.Device NewDevice(string app, params string[] iniLines)
+    {
+        var device = new AndroidHost.Device(Path.Combine(Root, "device-" + Guid.NewGuid().ToString("N")));
+        var dir = Path.Combine(device.Storage, app);
+        System.IO.Directory.CreateDirectory(dir);
+        File.WriteAllLines(Path.Combine(dir, app + ".ini"), iniLines);
+        return device;
+    }
+
     public static int FreePort()
     {
         var l = new TcpListener(IPAddress.Loopback, 0);
@@ -34,6 +56,7 @@ static class TestEnv
 sealed class FramedListener : IDisposable
 {
     readonly TcpListener listener = new(IPAddress.Loopback, 0);
+    /// <summary>Each request as it came on the wire: length, then payload.</summary>
     public readonly List<string> Requests = new();
     public int Port => ((IPEndPoint)listener.LocalEndpoint).Port;
 
@@ -69,7 +92,7 @@ sealed class FramedListener : IDisposable
                 int len = int.Parse(pending[..digits]);
                 var request = pending.Substring(digits, len);
                 pending = pending[(digits + len)..];
-                lock (Requests) Requests.Add(pending.Length == 0 ? $"{len}{request}" : request);
+                lock (Requests) Requests.Add($"{len}{request}");
                 var reply = answer(request);
                 var bytes = Encoding.ASCII.GetBytes(reply.Length + reply);
                 stream.Write(bytes, 0, bytes.Length);

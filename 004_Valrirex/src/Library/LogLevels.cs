@@ -14,3 +14,13 @@ namespace Valrirex.Library
     {
     }
 }
+
+namespace Valrirex.Library
+{
+    /// <summary>Level names for Logging.Log(int, string), as QuickTechEngine calls them.</summary>
+    public static class LogLevel
+    {
+        public const int ERROR = 2;
+        public const int WARN = 3;
+    }
+}

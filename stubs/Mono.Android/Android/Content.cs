@@ -9,6 +9,24 @@ namespace Android.Content
     public class Context : Java.Lang.Object
     {
         static readonly List<(Context owner, BroadcastReceiver receiver, IntentFilter filter)> receivers = new();
+        static readonly List<(Type receiver, IntentFilter filter)> manifestReceivers = new();
+
+        /// <summary>Forgets every receiver (a fresh start of the device).</summary>
+        internal static void ResetReceivers()
+        {
+            lock (receivers)
+            {
+                receivers.Clear();
+                manifestReceivers.Clear();
+            }
+        }
+
+        /// <summary>A receiver that the app's manifest declares: a new instance gets each matching broadcast.</summary>
+        internal static void RegisterManifestReceiver(Type receiver, IntentFilter filter)
+        {
+            lock (receivers)
+                manifestReceivers.Add((receiver, filter));
+        }
 
         public Context() { }
         public Context(IntPtr handle, Android.Runtime.JniHandleOwnership transfer) : base(handle, transfer) { }
@@ -32,9 +50,13 @@ namespace Android.Content
         {
             List<(Context owner, BroadcastReceiver receiver, IntentFilter filter)> targets;
             lock (receivers)
+            {
                 targets = receivers.FindAll(r => r.filter.HasAction(intent.Action));
+                foreach (var m in manifestReceivers.FindAll(r => r.filter.HasAction(intent.Action)))
+                    targets.Add((Android.App.Application.Context, (BroadcastReceiver)Activator.CreateInstance(m.receiver), m.filter));
+            }
             foreach (var t in targets)
-                Looper.MainLooper.Post(() => t.receiver.OnReceive(t.owner, intent));
+                new Handler(Looper.MainLooper).Post(() => t.receiver.OnReceive(t.owner, intent));
         }
     }
 

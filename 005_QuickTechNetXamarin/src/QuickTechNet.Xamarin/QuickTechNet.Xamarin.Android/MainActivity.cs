@@ -10,7 +10,6 @@ using System;
 using Com.Talvavel.Barcode;
 using Android.Content;
 using Com.Talvavel.Barcode.Decoderparams;
-using Com.Talvavel.Barcode.Decoderparameter;
 
 using Android.Views;
 using Android.Runtime;
@@ -20,7 +19,6 @@ using Valrirex.Library;
 using Valrirex.QuickTech.Droid;
 using Java.Util;
 
-using BarcodeAPI_V1_1_21;
 
 namespace Valrirex.QuickTech
 {

@@ -3,7 +3,6 @@ using System.IO.Compression;
 
 using Valrirex.Library;
 using Android.Content;
-using BarcodeAPI_V1_1_21;
 using Com.Talvavel.Barcode;
 
 namespace Valrirex.QuickTech.Droid

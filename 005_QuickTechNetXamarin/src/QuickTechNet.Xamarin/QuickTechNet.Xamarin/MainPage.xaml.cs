@@ -7,7 +7,6 @@ using Microsoft.Maui.Controls;
 using Valrirex.Library;
 
 using System.Timers;
-using QuickKeyboard.Shared;
 using Microsoft.Maui.Platform;
 using System.Text.RegularExpressions;
 
