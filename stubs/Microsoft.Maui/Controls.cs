@@ -7,7 +7,7 @@ using System.Xml.Linq;
 
 namespace Microsoft.Maui.Controls
 {
-    public class Application : Element
+    public partial class Application : Element
     {
         Page mainPage;
         bool windowOpen;
@@ -84,7 +84,7 @@ namespace Microsoft.Maui.Controls
         }
     }
 
-    public abstract class Page : VisualElement
+    public abstract partial class Page : VisualElement
     {
         public string Title { get; set; }
 
@@ -110,7 +110,7 @@ namespace Microsoft.Maui.Controls
         }
     }
 
-    public class ContentPage : Page
+    public partial class ContentPage : Page
     {
         View content;
 

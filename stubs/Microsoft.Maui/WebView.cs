@@ -89,7 +89,7 @@ namespace Microsoft.Maui.Controls
         public bool Cancel { get; set; }
     }
 
-    public class WebView : View, Microsoft.Maui.IWebView
+    public partial class WebView : View, Microsoft.Maui.IWebView
     {
         /// <summary>Where the shown page is written; the host sets it.</summary>
         internal static string ScreenDirectory = Path.Combine(Path.GetTempPath(), "android-screen");

@@ -25,7 +25,7 @@ namespace Android.App
         public Android.Content.PM.ConfigChanges ConfigurationChanges { get; set; }
     }
 
-    public class Application : ContextWrapper
+    public partial class Application : ContextWrapper
     {
         /// <summary>The running application (Application.Context in Android).</summary>
         public static Context Context { get; internal set; }
@@ -43,7 +43,7 @@ namespace Android.App
         }
     }
 
-    public class Activity : ContextWrapper
+    public partial class Activity : ContextWrapper
     {
         /// <summary>Raised when the activity asks to finish (Finish, FinishAffinity); the host then ends it.</summary>
         public static event Action<Activity> Finishing;

@@ -6,7 +6,7 @@ using Android.OS;
 
 namespace Android.Content
 {
-    public class Context : Java.Lang.Object
+    public partial class Context : Java.Lang.Object
     {
         static readonly List<(Context owner, BroadcastReceiver receiver, IntentFilter filter)> receivers = new();
         static readonly List<(Type receiver, IntentFilter filter)> manifestReceivers = new();
@@ -80,7 +80,7 @@ namespace Android.Content
         public bool HasAction(string action) => actions.Contains(action);
     }
 
-    public class Intent : Java.Lang.Object
+    public partial class Intent : Java.Lang.Object
     {
         readonly Dictionary<string, object> extras = new();
 
