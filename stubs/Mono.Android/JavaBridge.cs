@@ -79,6 +79,16 @@ namespace Android.Runtime
         public static string GetString(IntPtr value, JniHandleOwnership transfer) => null;
         public static IntPtr ToLocalJniHandle(IJavaObject value) => IntPtr.Zero;
         public static object GetArray(IntPtr array_ptr, JniHandleOwnership transfer, Type element_type) => null;
+
+        public static IntPtr FindClass(string classname) => IntPtr.Zero;
+        public static IntPtr GetObjectClass(IntPtr jobject) => IntPtr.Zero;
+        public static bool IsInstanceOf(IntPtr obj, IntPtr clazz) => false;
+        public static string GetClassNameFromInstance(IntPtr jobject) => null;
+        public static IntPtr NewGlobalRef(IntPtr jobject) => IntPtr.Zero;
+        public static void DeleteGlobalRef(IntPtr jobject) { }
+        public static bool GetBooleanField(IntPtr jobject, IntPtr jfieldID) => false;
+        public static void SetField(IntPtr jobject, IntPtr jfieldID, bool val) { }
+        public static int CallIntMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
     }
 
     public static class JNINativeWrapper { public static Delegate CreateDelegate(Delegate dlg) => dlg; }
@@ -87,6 +97,12 @@ namespace Android.Runtime
     {
         public static IList<T> FromJniHandle(IntPtr handle, JniHandleOwnership transfer) => null;
         public static IntPtr ToLocalJniHandle(IList<T> list) => IntPtr.Zero;
+    }
+
+    public class JavaArray<T> : List<T>
+    {
+        public static IList<T> FromJniHandle(IntPtr handle, JniHandleOwnership transfer) => null;
+        public static IntPtr ToLocalJniHandle(IList<T> value) => IntPtr.Zero;
     }
 }
 
