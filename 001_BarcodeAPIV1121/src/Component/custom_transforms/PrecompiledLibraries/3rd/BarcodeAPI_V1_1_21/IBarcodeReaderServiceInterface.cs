@@ -4,7 +4,6 @@ using Com.Talvavel.Barcode.Decoderparams;
 namespace Com.Talvavel.Barcodebase
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface']"
-	[Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface", DoNotGenerateAcw=true)]
 	internal partial class IBarcodeReaderServiceInterfaceInvoker : Java.Lang.Object, IBarcodeReaderServiceInterface {
 		static Delegate? cb_ReadEan13_Lcom_talvavel_barcode_decoderparams_Ean13_;
 		static Delegate GetReadEan13_Lcom_talvavel_barcode_decoderparams_Ean13_Handler ()

@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Com.Talvavel.Barcodebase {
-	[Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface", DoNotGenerateAcw=true)]
 	internal partial class IBarcodeReaderServiceInterfaceInvoker : global::Java.Lang.Object, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface {
 		public unsafe int ReadTriopticCode39_Profile (global::Com.Talvavel.Barcode.Decoderparams.TriopticCode39? p0, global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile? p1)
 		{

@@ -5,7 +5,6 @@ using Android.Runtime;
 
 namespace Com.Talvavel.Barcodebase {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IAgent']"
-	[Register ("com/talvavel/barcodebase/IAgent", DoNotGenerateAcw=true)]
 	internal partial class IAgentInvoker : global::Java.Lang.Object, global::Com.Talvavel.Barcodebase.IAgent {
 	
 		static IntPtr id_SetLaetus_Lcom_talvavel_barcode_decoderparams_Laetus_;
