@@ -82,7 +82,7 @@ public sealed class Device : IDisposable
         Type TypeNamed(XElement e) => assembly.GetType((string)e.Attribute(android + "name"), true);
         bool Has(XElement e, string name, string value) => e.Descendants(name).Any(x => (string)x.Attribute(android + "name") == value);
 
-        var applicationType = TypeNamed(application);
+        var applicationType = application.Attribute(android + "name") == null ? null : TypeNamed(application);   // none: Android's own
         var activityType = TypeNamed(application.Elements("activity").Single(a => Has(a, "category", "android.intent.category.LAUNCHER")));
         OnMain(() =>
         {
@@ -94,7 +94,8 @@ public sealed class Device : IDisposable
                     filter.AddAction((string)action.Attribute(android + "name"));
                 Context.RegisterManifestReceiver(TypeNamed(receiver), filter);
             }
-            Application = (Android.App.Application)Activator.CreateInstance(applicationType, IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+            Application = applicationType == null ? new Android.App.Application()
+                : (Android.App.Application)Activator.CreateInstance(applicationType, IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
             Application.PerformCreate();
             Activity = (Activity)Activator.CreateInstance(activityType);
             Activity.Intent = new Intent(Android.App.Application.Context, activityType);
@@ -107,8 +108,8 @@ public sealed class Device : IDisposable
     public void Scan(string text)
         => OnMain(() => Android.App.Application.Context.SendBroadcast(new Intent(ScanAction).PutExtra("Decoder_Data", text)));
 
-    /// <summary>An NFC tag comes near: the activity that asked for foreground dispatch gets it.</summary>
-    public bool Nfc(byte[] id)
+    /// <summary>An NFC tag comes near (a Mifare card if it has memory): the activity that asked for foreground dispatch gets it.</summary>
+    public bool Nfc(byte[] id, byte[] memory = null)
     {
         bool delivered = false;
         OnMain(() =>
@@ -116,7 +117,7 @@ public sealed class Device : IDisposable
             var target = NfcAdapter.ForegroundActivity;
             if (target == null)
                 return;
-            target.PerformNewIntent(new Intent(NfcAdapter.ActionTagDiscovered).PutExtra(NfcAdapter.ExtraTag, new Tag(id)));
+            target.PerformNewIntent(new Intent(NfcAdapter.ActionTagDiscovered).PutExtra(NfcAdapter.ExtraTag, new Tag(id, memory)));
             delivered = true;
         });
         return delivered;

@@ -1,5 +1,5 @@
 // The host's console: dotnet run --project stubs/AndroidHost -- QuickTech|QuickCount|QuickScan [--device DIR]
-// then type commands: scan TEXT | nfc HEX | tap URL | quit   (in TEXT, \r \n \t stand for those characters)
+// then type commands: scan TEXT | nfc HEX | mifare HEX MEMORYHEX | tap URL | quit   (in TEXT, \r \n \t stand for those characters)
 using System.Text.RegularExpressions;
 using AndroidHost;
 
@@ -13,7 +13,7 @@ var deviceDir = args.Length >= 3 && args[1] == "--device" ? args[2] : "android-d
 using var device = new Device(deviceDir);
 Console.WriteLine($"[host] device storage {device.Storage}, screen {device.Screen}");
 device.Launch(args[0]);
-Console.WriteLine($"[host] {args[0]} started; commands: scan TEXT | nfc HEX | tap URL | quit");
+Console.WriteLine($"[host] {args[0]} started; commands: scan TEXT | nfc HEX | mifare HEX MEMORYHEX | tap URL | quit");
 
 var input = Task.Run(() =>
 {
@@ -31,6 +31,11 @@ var input = Task.Run(() =>
                 if (!device.Nfc(Convert.FromHexString(arg.Replace(" ", "").Replace(":", ""))))
                     Console.WriteLine("[host] no activity is reading NFC tags now");
                 break;
+            case "mifare":   // mifare ID MEMORY: a Mifare card with that id and memory (hex), e.g. 1024 bytes of a Classic 1K
+                var card = arg.Split(' ', 2);
+                if (card.Length < 2 || !device.Nfc(Convert.FromHexString(card[0]), Convert.FromHexString(card[1].Replace(" ", ""))))
+                    Console.WriteLine("[host] no activity is reading NFC tags now");
+                break;
             case "tap":
                 if (!device.Tap(arg))
                     Console.WriteLine("[host] no WebView on screen");
@@ -41,7 +46,7 @@ var input = Task.Run(() =>
             case "":
                 break;
             default:
-                Console.WriteLine("[host] commands: scan TEXT | nfc HEX | tap URL | quit");
+                Console.WriteLine("[host] commands: scan TEXT | nfc HEX | mifare HEX MEMORYHEX | tap URL | quit");
                 break;
         }
     }

@@ -30,7 +30,7 @@ namespace Android.Nfc
         }
     }
 
-    public sealed class Tag : Java.Lang.Object, Android.OS.IParcelable
+    public sealed partial class Tag : Java.Lang.Object, Android.OS.IParcelable
     {
         readonly byte[] id;
         public Tag(byte[] id) { this.id = id; }

@@ -1555,7 +1555,7 @@ public class QuickCountEngine: IDisposable, IWebSocketCom
         foreach(var r in resp_recs)
         {
             recs.Add(new BatchSessionDetail{department=XM2Helpers.GetString(r, "department"), category=XM2Helpers.GetString(r, "category"),item=XM2Helpers.GetString(r, "item")
-            ,item_id=XM2Helpers.GetInt32(r, "ItemId")
+            ,item_id=XM2Helpers.GetInt32(r, "itemid")
             ,descrip=XM2Helpers.GetString(r, "itemdescrip")
             ,m_descrip=XM2Helpers.GetString(r, "inventorydescrip")
             , is_matrix = XM2Helpers.GetLogical(r, "ismatrix")
@@ -1661,6 +1661,7 @@ public class QuickCountEngine: IDisposable, IWebSocketCom
 
     public object? ProcessRequest(string sMsg)
     {
+        lock(syncLock)
         try
         {
             Logging.Log(5, "ProcessRequest: " + sMsg);
@@ -1839,7 +1840,7 @@ public class QuickCountEngine: IDisposable, IWebSocketCom
                     else if(cmd.Group)
                     {
                         resp.Recs = this.dbMgr.ExecQuery<tallying>("select sum(quantity) as quantity, descrip, m_descrip, itemid, inventid, department, category, item from tallying where BatchNo="+ActiveBatch.Batch_no.ToString()
-                        +" group by inventid");
+                        +" group by itemid, inventid");
                     }
                     else
                     {

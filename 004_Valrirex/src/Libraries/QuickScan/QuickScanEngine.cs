@@ -65,6 +65,7 @@ namespace QuickScanShared
             try
             {
                 CLastPassInfo currentPassInfo = new CLastPassInfo();
+                currentPassInfo.Clear();    //Its strings start null, which read as a pass, a guest and an e-message
 
                 currentPassInfo.AutoSale = asInfo;
 
@@ -711,6 +712,7 @@ namespace QuickScanShared
                 {
                     this.syncContext = SynchronizationContext.Current;
                 }
+                m_LastPassInfo.Clear();
                 
                 this.iniLocal = new LocalIni();
                 this.iniInternal = new IniFile(System.IO.Path.Combine(this.iniLocal.Path(), AppInfo.IniName + "_internal.ini"));
@@ -1188,7 +1190,7 @@ namespace QuickScanShared
             if (ParseSetting(ref csScan, "INQ", 1))
             {
                 int i = -1;
-                int.TryParse(csScan, out i);
+                if (!int.TryParse(csScan, out i)) i = -1;   //A bare INQ turns it on; TryParse would make it 0 (off)
                 if (m_iInqLock == 1)
                 {
                     csMsg = "\r\nInquiry Mode is Locked.";
@@ -1742,6 +1744,8 @@ namespace QuickScanShared
             coreScanEngine.m_csNoDecryptPrefixes = iniLocal.GetString("Preferences", "NoDec", "", true);
             coreScanEngine.m_csExtract = iniLocal.GetString("Preferences", "Extract", "", true);
 
+            coreScanEngine.dictFullScanRegex.Clear();   //Read again by reloadini and the ini commands
+            coreScanEngine.dictBarcodeRegex.Clear();
             foreach (var pair in iniLocal.GetSectionStringDictionary("BarcodeRegex"))
             {
                 if (pair.Value.Contains("(?'fullscan"))

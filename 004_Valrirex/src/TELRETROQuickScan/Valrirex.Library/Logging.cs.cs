@@ -424,7 +424,7 @@ namespace Valrirex.Library
         }
     }
 
-    public static class Logging
+    public static partial class Logging
     {
         public static LoggingIniVars iniVars = new LoggingIniVars();
 

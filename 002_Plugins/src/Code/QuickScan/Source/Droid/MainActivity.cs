@@ -10,6 +10,7 @@ using Android.Widget;
 using Android.OS;
 using Xamarin.Forms;
 using Valrirex.Library;
+using QuickApps.Handlers;
 using Android.Nfc;
 
 namespace QuickScan.Xamarin.Droid
