@@ -43,7 +43,7 @@ namespace Valrirex.Library
             return s.Substring(start, Math.Min(len, s.Length - start));
         }
 
-        public static T SafeConvert<T>(this string s, T defaultValue = default)
+        public static T SafeConvert<T>(string s, T defaultValue = default)
         {
             try { return ToTypedValue<T>(s); }
             catch { return defaultValue; }

@@ -1,5 +1,5 @@
-// String extensions that the QuickScan engine calls and no file of the first commit defines: the
-// extension forms of Functions.Left and SqmlHelpers.GetXMLString (those stay plain static methods, which
+// String extensions that the engines call and no file of the first commit defines: the extension forms of
+// Functions.Left, Functions.SafeConvert and SqmlHelpers.GetXMLString (those stay plain static methods, which
 // CoreScanEngine calls bare through "using static") and ToDateTimeStringQS for the dates of pass records.
 using System;
 using System.Globalization;
@@ -11,6 +11,11 @@ namespace Valrirex.Library
         public static string Left(this string s, int n)
         {
             return Functions.Left(s, n);
+        }
+
+        public static T SafeConvert<T>(this string s, T defaultValue = default)
+        {
+            return Functions.SafeConvert(s, defaultValue);
         }
 
         /// <summary>The text of the first &lt;tag&gt;...&lt;/tag&gt; in a middleware reply.</summary>
