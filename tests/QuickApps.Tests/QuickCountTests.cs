@@ -177,6 +177,9 @@ public class QuickCountTests
         Assert.EndsWith(" Ok", (string)push["Message"]);
         Assert.Equal(6, (int)push["StatusResponse"]["ActiveBatchTotal"]);
         Assert.Equal(2, (int)push["StatusResponse"]["ActiveBatchItems"]);
+        push = run.Scan("-iLOGO", new { invent_id = 7011, quantity = 1 });   // the matrix item by its code, a variant chosen
+        var line = run.Engine.dbMgr.GetTable<tallying>().Single(t => t.ID == (int)push["TallyingId"]);
+        Assert.Equal((7011, "Logo T-Shirt S"), (line.InventId, line.M_descrip));
     }
 
     [Fact]
@@ -237,6 +240,9 @@ public class QuickCountTests
         var ini = run.Request(new { MsgType = "GetIniCmd", Section = "Preferences" })["Settings"];
         Assert.Equal("jo", (string)ini.Single(s => (string)s["Key"] == "AutoOp")["Value"]);
         Assert.Equal("7", (string)ini.Single(s => (string)s["Key"] == "RecInt")["Value"]);
+        const string rule = @"^A(?=0)(?<scan>\d{12})$";
+        run.Request(new { MsgType = "SetIniCmd", settings = new[] { new { Section = "BarcodeRegex", Key = "X", Value = rule } } });
+        Assert.Equal(rule, (string)run.Request(new { MsgType = "GetIniCmd", Section = "BarcodeRegex" })["Settings"].Single()["Value"]);
 
         var set = run.Request(new { MsgType = "SetIniCmd", settings = new[] { new { Section = "Preferences", Key = "NfcPrefix", Value = "N" } }, ReloadIni = true });
         Assert.True((bool)set["Success"]);
@@ -353,6 +359,14 @@ public class QuickCountMiddlewareTests
         Assert.Equal(new[] { 7011, 7012 }, run.Engine.dbMgr.GetTable<i_items>().Select(i => i.invent_id));
         Assert.Equal("RETAIL/MUG/LOGO", string.Join("/", run.Engine.dbMgr.GetTable<i_mcode>().Where(c => c.code == "MUG").Select(c => c.department + "/" + c.category + "/" + c.item)));
         Assert.Equal(100, (int)run.Status()["PercentSynced"]);
+
+        run.Set("op", "jane");
+        run.Engine.m_iSyncInterval = 0;                      // re-syncs one after another: scans meanwhile still find the item
+        var firstSync = run.Engine.syncUp.LastSynced();
+        var until = DateTime.Now.AddSeconds(3);
+        while (DateTime.Now < until)
+            Assert.StartsWith("Item Found.", (string)run.Scan("012345678912")["Message"]);
+        Assert.NotEqual(firstSync, run.Engine.syncUp.LastSynced());
     }
 }
 

@@ -138,5 +138,25 @@ namespace QuickCount.Shared
         {
             return Exec("delete from \"" + csTable + "\"");
         }
+
+        /// <summary>Replaces all rows of the table with these, in one transaction (readers wait, then see the new rows).</summary>
+        public bool ReplaceTable<T>(string csTable, List<T> rows)
+        {
+            try
+            {
+                lock (locker)
+                    m_sql.RunInTransaction(() =>
+                    {
+                        m_sql.Execute("delete from \"" + csTable + "\"");
+                        m_sql.InsertAll(rows, "OR REPLACE", false);
+                    });
+                return true;
+            }
+            catch (Exception e)
+            {
+                Logging.Log(2, "ReplaceTable " + csTable + ": " + e.Message);
+            }
+            return false;
+        }
     }
 }

@@ -480,6 +480,12 @@ public class QuickCountEngine: IDisposable, IWebSocketCom
             if(bValidatedForTallying == true)
             {
                 string messageTmp = "";
+                var variant = resp.itemInfo?.MatrixInfoList?.Find(m => m.invent_id == iTallyInvent);
+                if(variant != null)
+                {
+                    resp.itemInfo.invent_id = variant.invent_id;
+                    resp.itemInfo.m_descrip = variant.descrip;
+                }
                 resp.TallyingId = ModifyTallying(csScan, sHint, iQty, iTallyingId, DateTime.Now, resp.itemInfo, ref messageTmp);
                 this.ResetActiveBatch();
                 resp.Message += " "+messageTmp;

@@ -2,7 +2,8 @@
 // i_items, i_mcode). No file of the first commit defines it; written from the engine's calls (created at
 // start, PercentSynced(), LastSynced(), m_iSyncInterval) on the paging pattern of QuickScan's LoadHotList.
 // While the engine runs and the middleware is connected, every m_iSyncInterval ms it downloads each table
-// (siriussp_getmatchingrecs, 500 rows a page, ordered by the key) and replaces the local copy.
+// (siriussp_getmatchingrecs, 500 rows a page, ordered by the key) and replaces the local copy in one
+// transaction, so a scan meanwhile finds the old rows or the new ones.
 using System.Reflection;
 using Valrirex.Library;
 
@@ -97,10 +98,7 @@ namespace QuickCount.Shared
                     break;
                 csLastKey = XM2Helpers.GetString(recs[recs.Count - 1], csKey.ToLower());
             }
-            engine.dbMgr.ClearTable(typeof(T).Name);
-            foreach (var row in rows)
-                engine.dbMgr.WriteRecord(row, true);
-            return true;
+            return engine.dbMgr.ReplaceTable(typeof(T).Name, rows);
         }
 
         static T ToRow<T>(PropertyInfo[] props, Dictionary<string, string> rec) where T : new()

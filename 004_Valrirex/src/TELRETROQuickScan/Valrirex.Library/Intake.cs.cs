@@ -333,7 +333,7 @@ namespace Valrirex.Library
                     char[] test = cvt.ToCharArray();
                     if (test[0] == 0)
                     {  // nul
-                        string[] tokens = chunk.ToString().Split('=');
+                        string[] tokens = chunk.ToString().Split('=', 2);
                         if (tokens.Length > 1 && !retVal.ContainsKey(tokens[0]) && tokens[0].Length > 0)
                         {
                             string key = tokens[0].Trim();
