@@ -89,9 +89,8 @@ namespace QuickScanShared
                 string sDebugMsg, sDebugValidMsg;
 
                 bSuccess = CheckScan(currentPassInfo, csScan, out sDebugMsg, out sDebugValidMsg, out bOnline, out bLoggedIn, out bSpecialScan, bDecrypt);
-                PassResponse(currentPassInfo, bSuccess, ref sDebugMsg, ref sDebugValidMsg, bOnline, bLoggedIn, bSpecialScan, sMsgId);
-
                 m_LastPassInfo = currentPassInfo;
+                PassResponse(currentPassInfo, bSuccess, ref sDebugMsg, ref sDebugValidMsg, bOnline, bLoggedIn, bSpecialScan, sMsgId);
 
                 if (Logging.Verbosity > 4)
                 {
@@ -119,10 +118,12 @@ namespace QuickScanShared
                 if ("GOOD" == csValid)
                 {
                     m_iCount += currentPassInfo.iCount;
+                    iniInternal.SetString("Internal", "Count", m_iCount.ToString());
                 }
                 //Total daily scans, never reset count unless the new day
                 m_iDailyScans++;
                 iniInternal.SetString("Preferences", "DailyScans", m_iDailyScans.ToString());
+                iniInternal.SetString("Preferences", "DailyScanDay", DateTime.Now.ToString("yyyyMMdd"));
             }
 
             string csValidMsg = csMsg;
@@ -247,7 +248,7 @@ namespace QuickScanShared
             csReplaceText = csReplaceText.Replace("{cr}", "\r\n");
             if (csReplaceText.IndexOf("{Expires}") != -1 || csReplaceText.IndexOf("{Start}") != -1)
             {
-                string sMsg = GetPassDetail().GetXMLString("MSG");
+                string sMsg = GetPassDetail();
 
                 if (sMsg != "")
                 {
@@ -278,7 +279,7 @@ namespace QuickScanShared
 
             if (csReplaceText.IndexOf("{Uses}") != -1)
             {
-                string sMsg = GetPassDetail().GetXMLString("MSG");
+                string sMsg = GetPassDetail();
 
                 if (sMsg != "")
                 {
@@ -1152,7 +1153,7 @@ namespace QuickScanShared
             }
 
             //Collective Special Scanning
-            if (ParseSetting(ref csScan, "LOC"))
+            if (csScan.Left(5) != "LOCOP" && ParseSetting(ref csScan, "LOC"))
             {
                 if (CheckValidLocation(csScan, m_csValidLocations))
                 {

@@ -1,11 +1,11 @@
 using System.Threading;
 using Android.Media;
 using QuickApps.Handlers;
-using Valrirex.Library;
 
 namespace QuickScan.Xamarin.Droid
 {
-    // Plays a sound file and returns when it has finished.
+    // Plays a sound file and returns when it has finished; a file that cannot be played throws, and the
+    // engine (PlaySoundFile) logs it and reports the failure.
     public class SoundHandler : ISoundHandler
     {
         public void PlaySound(string sSoundFile)
@@ -18,10 +18,6 @@ namespace QuickScan.Xamarin.Droid
                 player.Start();
                 while (player.IsPlaying)
                     Thread.Sleep(50);
-            }
-            catch (System.Exception e)
-            {
-                Logging.Log(2, "PlaySound " + sSoundFile + ": " + e.Message);
             }
             finally
             {
