@@ -94,7 +94,7 @@ namespace Valrirex.Library
 				return word;
 
 			int mcIndex = lowerCaseWord.IndexOf(lowerCasePrefix);
-			if (mcIndex + prefix.Length == word.Length)
+			if (mcIndex + prefix.Length == word.Length || (mcIndex > 0 && char.IsLetter(prefix[0]) && char.IsLetter(word[mcIndex - 1])))
 				return word;
 
 			return word.Substring(0, mcIndex) + prefix + CapitalizeFirstLetter(word.Substring(mcIndex + prefix.Length));
