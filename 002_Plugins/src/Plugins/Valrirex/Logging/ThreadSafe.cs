@@ -16,15 +16,19 @@ namespace Valrirex.Library
 
 		private void Check ()
 		{
-			if (! m_data.ContainsKey(Thread.CurrentThread.ManagedThreadId)) {
-				m_data.Add(Thread.CurrentThread.ManagedThreadId, new T());
+			lock (m_data) {
+				if (! m_data.ContainsKey(Thread.CurrentThread.ManagedThreadId)) {
+					m_data.Add(Thread.CurrentThread.ManagedThreadId, new T());
+				}
 			}
 		}
 
 		public T Get()
 		{
 			try {
-				return m_data[Thread.CurrentThread.ManagedThreadId];
+				lock (m_data) {
+					return m_data[Thread.CurrentThread.ManagedThreadId];
+				}
 			} catch {
 				Check ();
 				return Get();
