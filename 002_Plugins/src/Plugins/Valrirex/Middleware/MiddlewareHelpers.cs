@@ -28,8 +28,8 @@ namespace Valrirex.Library
             buffCheckPass.Append(Functions.MTag(cPrefix, "tcprefix"));
             buffCheckPass.Append(Functions.MTag(sPassNo, "tnpassno"));
             buffCheckPass.Append(Functions.MTag(sLocation, "tcphyslocation"));
-            buffCheckPass.Append(sOperator);
-            buffCheckPass.Append(sSalespoint);
+            buffCheckPass.Append(Functions.MTag(sOperator, "tcoperator"));
+            buffCheckPass.Append(Functions.MTag(sSalespoint, "tcsalespoint"));
             buffCheckPass.Append(Functions.MTag("1", "tnnumvals"));
             buffCheckPass.Append(Functions.MTag("0.00", "typrice"));
             buffCheckPass.Append(Functions.MTag("STR", "tcReturnType"));
