@@ -117,7 +117,10 @@ namespace Valrirex.Library
                     var sFldClose = string.Format("</{0}>", iFldEnd);
 
 
-                    var iFldPos = csRec.IndexOf(sFldTag, iRecStart);
+                    var iFldPos = csRec.IndexOf(sFldTag + ">", iRecStart);
+                    var iFldPosL = csRec.IndexOf(sFldTag + " ", iRecStart);
+                    if (-1 == iFldPos || (-1 != iFldPosL && iFldPosL < iFldPos))
+                        iFldPos = iFldPosL;
                     int iTagInfoEnd;
 
 
@@ -438,12 +441,14 @@ namespace Valrirex.Library
 
 
 					csVal = csRec.Substring(iValStart, iValEnd - iValStart);
-					t[fields[iFieldNum]] = csVal;
+					string sFieldName;
+					if (fields.TryGetValue(iFieldNum, out sFieldName))
+						t[sFieldName] = csVal;
 
 					iStart = iValEnd + 1;
 				}
 
-				iRecStart = iPos;
+				iRecStart = (-1 == iPos) ? iStart : iPos;
 				caRecs.Add(t);
 
 			}
