@@ -422,7 +422,7 @@ namespace Valrirex.Library
                     char[] charArr = Encoding.GetEncoding(1252).GetChars(buffer, i, 1);
                     if (charArr[0] == 0)// Not reading [section]
                     {
-                        string[] sKeyValPair = sbPart.ToString().Split('=');
+                        string[] sKeyValPair = sbPart.ToString().Split(new char[] { '=' }, 2);
                         if (sKeyValPair.Length > 1 && !dsRet.ContainsKey(sKeyValPair[0])
                            && sKeyValPair[0].Length > 0)
                         {
@@ -574,6 +574,7 @@ namespace Valrirex.Library
             }
             catch
             {
+                return false;
             }
             return true;
 
