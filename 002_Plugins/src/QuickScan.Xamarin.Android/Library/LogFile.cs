@@ -207,11 +207,12 @@ namespace Valrirex.Library
                         
                         if (bBacklog)
                         {
-                            for (int i = 0; i < m_lBacklog.Count; i++)
-                            {
-                                this.WriteLine(m_lBacklog[i]);
-                            }
+                            List<string> lPending = new List<string>(m_lBacklog);
                             m_lBacklog.Clear();
+                            for (int i = 0; i < lPending.Count; i++)
+                            {
+                                this.WriteLine(lPending[i]);
+                            }
                         }
                         if (bWrite)
                         {
