@@ -474,7 +474,7 @@ namespace QuickScanShared
             return new StatusResponse(sId) {
                 SalesEZConnected = middleware.IsSocketConnected(true),
                 ErrorCodes = GetErrorCodes(),
-                IsThereMail = m_LastPassInfo.csEmail != "",
+                IsThereMail = !string.IsNullOrEmpty(m_LastPassInfo.csEmail),
                 InquiryMode = IsInquiryMode(),
                 ScansToTrickle = trickler.ScansToBeTrickled(),
                 DailyScans = m_iDailyScans,
@@ -583,11 +583,11 @@ namespace QuickScanShared
                 bool bSpecialScan = false;
                 bResult = CheckScan(currentPassInfo, csScan, out csMsg, out csValid, out bOnline, out bLoggedIn, out bSpecialScan, bDecrypt);
 
-                // handle results here
-                PassResponse(currentPassInfo, bResult, ref csMsg, ref csValid, bOnline, bLoggedIn, bSpecialScan, sMsgId);
-
                 // save info for status messages
                 m_LastPassInfo = currentPassInfo;
+
+                // handle results here
+                PassResponse(currentPassInfo, bResult, ref csMsg, ref csValid, bOnline, bLoggedIn, bSpecialScan, sMsgId);
 
                 if (Logging.Verbosity > 4) {
                     string s = string.Format("ProcessScan: scan={0} response={1}/{2}", csScan, csValid, csMsg);
@@ -1556,7 +1556,7 @@ namespace QuickScanShared
 			}
 
 			// check for location setting
-			if (ParseSetting(ref csScan, "LOC")) {
+			if (Functions.Left(csScan, 5) != "LOCOP" && ParseSetting(ref csScan, "LOC")) {
                 if (CheckValidLocation(csScan, m_csValidLocations)) {
                     // set location
                     SetLocation(csScan);
@@ -2287,7 +2287,7 @@ namespace QuickScanShared
                 return "";
             }
 
-            if ("" == m_LastPassInfo.csPassNo || "0" == m_LastPassInfo.csPassNo)
+            if (string.IsNullOrEmpty(m_LastPassInfo.csPassNo) || "0" == m_LastPassInfo.csPassNo)
             {
                 Logging.Log(Logging.LL_LOW, "No Scan to Check");
                 return "";
@@ -2331,7 +2331,7 @@ namespace QuickScanShared
 				return false;
 			}
 
-			if ("" == m_LastPassInfo.csPassNo || "0" == m_LastPassInfo.csPassNo)
+			if (string.IsNullOrEmpty(m_LastPassInfo.csPassNo) || "0" == m_LastPassInfo.csPassNo)
 			{
 				sMsg = "No Pass Number";
 				return false;
