@@ -80,6 +80,7 @@ namespace Valrirex.Library.Classes {
                 sock.Close();
             }
             try {
+                dtConn = DateTime.Now;
                 sock = new TcpClient();
                 sock.ReceiveTimeout = TimeoutMS;
                 IAsyncResult ar;
@@ -196,6 +197,9 @@ namespace Valrirex.Library.Classes {
                 while (iCurr < iTotal) {
                     byte[] buf2 = new byte[iTotal - iCurr];
                     int iCount2 = stream.Read(buf2, 0, iTotal - iCurr);
+                    if (iCount2 == 0) {
+                        throw new SocketException("connection closed before full response");
+                    }
                     iCurr += iCount2;
                     sb.Append(encoding.GetString(buf2, 0, iCount2));
                 }
