@@ -30,6 +30,7 @@ namespace Valrirex.Library.Middleware {
 
         private IniFile iniInternal;
         private SalesPointMode m_mode;
+        private bool m_bCommunicateRetrying;
 
         public EngineMiddleware(SalesPointMode mode, IniFile iniInt) {
             m_mode = mode;
@@ -332,11 +333,18 @@ namespace Valrirex.Library.Middleware {
                 }
                 Logging.Log(Logging.ERROR, "Communicate: Attempt failed. ");
                 BreakTcpConnection(true);
-                if (!bTryCount) {
+                if (!bTryCount || m_bCommunicateRetrying) {
                     Logging.Log(Logging.ERROR, "Communicate: Done with retries. ");
                     return false;
                 }
-                if (!EstablishTcpConnection(false, false, false)) {
+                bool lbReconnected;
+                m_bCommunicateRetrying = true;
+                try {
+                    lbReconnected = EstablishTcpConnection(false, false, false);
+                } finally {
+                    m_bCommunicateRetrying = false;
+                }
+                if (!lbReconnected) {
                     Logging.Log(Logging.ERROR, "Communicate: Unable to re-establish Tcp Connection. ");
                     return false;
                 }

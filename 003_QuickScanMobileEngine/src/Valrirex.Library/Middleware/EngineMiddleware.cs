@@ -13,6 +13,7 @@ namespace Valrirex.Library.Middleware
         public bool m_bSalespointVerified;
         private IniFile iniInternal;
         private SalesPointMode m_mode;
+        private bool m_bCommunicateRetrying;
         private MiddlewareSocket m_pSocket { get; set; }
         public bool m_bPingTestOnCommunicationFailure { get; set; }
         public bool m_bSocketReconnect { get; set; }
@@ -419,13 +420,23 @@ namespace Valrirex.Library.Middleware
                 Logging.Log(dbgLevel: 2, csMessage: "Communicate: Attempt failed. ");
                 BreakTcpConnection();
 
-                if (!bRetry)
+                if (!bRetry || m_bCommunicateRetrying)
                 {
                     Logging.Log(dbgLevel: 2, csMessage: "Communicate: Done with retries. ");
                     return false;
                 }
 
-                if (!EstablishTcpConnection(false, false))
+                bool bReconnected;
+                m_bCommunicateRetrying = true;
+                try
+                {
+                    bReconnected = EstablishTcpConnection(false, false);
+                }
+                finally
+                {
+                    m_bCommunicateRetrying = false;
+                }
+                if (!bReconnected)
                 {
                     Logging.Log(dbgLevel: 2, csMessage: "Communicate: Unable to re-establish Tcp Connection. ");
                     return false;
