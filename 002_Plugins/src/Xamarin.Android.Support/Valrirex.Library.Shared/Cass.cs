@@ -236,6 +236,8 @@ namespace Valrirex.Library
                         cassError = "Sub Premise Not Required. A sub premise (suite) number was entered but the address does not have secondaries.";
                         break;
                 }
+                if (cassError.Length > 0 && cassError != "Unknown Address Verification Error")
+                    break;
             }
  
             return cassError;
@@ -301,7 +303,15 @@ namespace Valrirex.Library
             docCASS.XmlResolver = null;
 
             // Load data and display.
-            docCASS.Load(Answer);
+            try
+            {
+                docCASS.Load(Answer);
+            }
+            finally
+            {
+                Answer.Close();
+                WebResp.Close();
+            }
 
             docCASS.Save(Xmlresponse);
             Xmlresponse.Close();
