@@ -98,7 +98,7 @@ namespace QuickCount.Shared
                     break;
                 csLastKey = XM2Helpers.GetString(recs[recs.Count - 1], csKey.ToLower());
             }
-            return engine.dbMgr.ReplaceTable(typeof(T).Name, rows);
+            return engine.Running && engine.dbMgr.ReplaceTable(typeof(T).Name, rows);
         }
 
         static T ToRow<T>(PropertyInfo[] props, Dictionary<string, string> rec) where T : new()
