@@ -28,7 +28,7 @@ namespace Valrirex.Library.Classes
         public int ConnectTimeoutMS { get; set; } = DefaultConnectionTimeoutMs;
         public int RecycleSeconds = DefaultRecycleSeconds;
         public int InactivityRecycleSeconds = DefaultInactivityRecycleSeconds;
-        private readonly DateTime _dtConn;
+        private DateTime _dtConn;
 
         // Constructor
         public Socket(string sIpAddress, int iPort, bool bAutoConnect = true, int iTimeoutMs = DefaultTimeoutMs, int iConnectTimeoutMs = DefaultConnectionTimeoutMs)
@@ -96,6 +96,7 @@ namespace Valrirex.Library.Classes
                     _socket.Close();
 
                 Connected = _socket.Connected;
+                _dtConn = DateTime.Now;
             }
             // ReSharper disable once EmptyGeneralCatchClause
             catch
@@ -211,6 +212,8 @@ namespace Valrirex.Library.Classes
                 {
                     var byteReadN = new byte[iRecLen - iCurLen];
                     var iReadN = ns.Read(byteReadN, 0, iRecLen - iCurLen);
+                    if (iReadN == 0)
+                        throw new SocketException("connection closed before full reply received");
                     iCurLen += iReadN;
                     sb.Append(_encoding.GetString(byteReadN, 0, iReadN));
                 }
