@@ -448,6 +448,7 @@ public class QuickCountRuleTests
         Assert.Equal((false, "unchanged", true, true), Parse("^Y(?<scan>\\d+)$", "(broken"));
         Assert.Equal((true, "12345", true, true), Parse("^Y(?<scan>\\d+)$", "^X(?<scan>\\d+)$", "^X(?<scan_append9>\\d+)$"));
         Assert.Equal((true, "0012345", true, false), Parse("^X(?<scan_prepend00_lkupI>\\d+)$"));
+        Assert.Equal((true, "12345", true, true), Parse("^(?:X(?<scan>\\d+)|Y(?<scan2>\\d+))$"));
         Assert.Equal((true, "1234", false, true), Parse("^X(?<scan_lkupM>\\d{4})"));
         Assert.Equal((true, "3039", true, true), Parse("^X(?<scan_enc16>\\d+)$"));
         Assert.Equal((true, (1 * 38 * 38 * 38 * 38 + 2 * 38 * 38 * 38 + 3 * 38 * 38 + 4 * 38 + 5).ToString(), true, true), Parse("^X(?<scan_dec>\\d+)$"));

@@ -28,7 +28,7 @@ namespace Valrirex.Scanning
                     {
                         if (g.Name == "prefix")
                             sPrefix = g.Value == "" ? " " : g.Value;
-                        else if (g.Name.StartsWith("scan"))
+                        else if (g.Name.StartsWith("scan") && g.Success)
                             sNo = ApplyCommands(g.Name, g.Value, ref bDecrypted);
                     }
                     if (sNo == null)

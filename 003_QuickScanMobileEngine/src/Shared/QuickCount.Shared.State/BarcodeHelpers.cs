@@ -42,7 +42,7 @@ namespace QuickCount.Shared
                     {
                         if (strGroupName != "0")
                         {
-                            if (strGroupName.StartsWith("scan"))
+                            if (strGroupName.StartsWith("scan") && mCapture.Groups[strGroupName].Success)
                             {
                                 Regex regCommands = new Regex(@"(lkupM|lkupI|enc|dec|append|prepend)(.*?)(?=$|_)");
                                 MatchCollection mcCommands = regCommands.Matches(strGroupName);
