@@ -201,7 +201,8 @@ public static class Cass
         }
 
         // Recieve response
-        Stream ws = ((HttpWebResponse)Request.GetResponse()).GetResponseStream();
+        using HttpWebResponse Response = (HttpWebResponse)Request.GetResponse();
+        using Stream ws = Response.GetResponseStream();
 
         XmlTextWriter ReceiveWriter = new XmlTextWriter(GetXmlResponseFileName(), null);
 
