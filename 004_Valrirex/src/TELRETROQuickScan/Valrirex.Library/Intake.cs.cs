@@ -242,7 +242,7 @@ namespace Valrirex.Library
             {
                 retVal = new byte[iBuffer];
                 iRead = GetPrivateProfileSection(sSection, retVal, iBuffer, m_sName);
-                if (iRead < iBuffer - 1)
+                if (iRead < iBuffer - 2)
                     break;
                 iBuffer *= 4; // There is enough content to blow the buffer, re-scan
             }
@@ -259,12 +259,13 @@ namespace Valrirex.Library
             List<string> retVal = new List<string>();
             StringBuilder key = new StringBuilder();
             bool bHasEquals = false;
+            string text = System.Text.Encoding.UTF8.GetString(buf);
 
-            for (int i = 0; i < buf.Length; i++)
+            for (int i = 0; i < text.Length; i++)
             {
                 try
                 {
-                    string cvt = System.Text.Encoding.UTF8.GetString(buf, i, 1);
+                    string cvt = text.Substring(i, 1);
                     char[] test = cvt.ToCharArray();
                     if (test[0] == 0)  // nul
                     {
@@ -324,12 +325,13 @@ namespace Valrirex.Library
 
             Dictionary<string, string> retVal = new Dictionary<string, string>();
             StringBuilder chunk = new StringBuilder(); //eg. key=value
+            string text = System.Text.Encoding.UTF8.GetString(buf);
 
-            for (int i = 0; i < buf.Length; i++)
+            for (int i = 0; i < text.Length; i++)
             {
                 try
                 {
-                    string cvt = System.Text.Encoding.UTF8.GetString(buf, i, 1);
+                    string cvt = text.Substring(i, 1);
                     char[] test = cvt.ToCharArray();
                     if (test[0] == 0)
                     {  // nul
@@ -469,6 +471,7 @@ namespace Valrirex.Library
             }
             catch
             {
+                return false;
             }
             return true;
         }
