@@ -243,9 +243,14 @@ namespace Valrirex.Library
                 {
                     if (bWriteBacklog)
                     {
-                        for (int i = 0; i < m_lBacklog.Count; i++)
-                            WriteLine(m_lBacklog[i]);
-                        m_lBacklog.Clear();
+                        string[] aBacklog;
+                        lock (m_lBacklog)
+                        {
+                            aBacklog = m_lBacklog.ToArray();
+                            m_lBacklog.Clear();
+                        }
+                        for (int i = 0; i < aBacklog.Length; i++)
+                            WriteLine(aBacklog[i]);
                     }
                     if (bLog)
                         WriteLine(FormatLine(sMessage, iSeverity));
@@ -254,7 +259,8 @@ namespace Valrirex.Library
                 else
                 {
                     if (bLog)
-                        m_lBacklog.Add(FormatLine(sMessage, iSeverity));
+                        lock (m_lBacklog)
+                            m_lBacklog.Add(FormatLine(sMessage, iSeverity));
                 }
             }
         }
@@ -297,8 +303,11 @@ namespace Valrirex.Library
             }
             catch (Exception ex)
             {
-                m_lBacklog.Add(FormatLine(ex.ToString(), 1));
-                m_lBacklog.Add(sMessage);
+                lock (m_lBacklog)
+                {
+                    m_lBacklog.Add(FormatLine(ex.ToString(), 1));
+                    m_lBacklog.Add(sMessage);
+                }
             }
         }
 
