@@ -66,7 +66,8 @@ namespace Valrirex.Library
             }
             var prefixStartIndex = wordLower.IndexOf(prefixLower, StringComparison.Ordinal);
 
-            if (prefixStartIndex + prefix.Length == word.Length)
+            if (prefixStartIndex + prefix.Length == word.Length ||
+                (char.IsLetter(prefix[0]) && prefixStartIndex > 0 && char.IsLetter(word[prefixStartIndex - 1])))
             {
                 return word;
             }
