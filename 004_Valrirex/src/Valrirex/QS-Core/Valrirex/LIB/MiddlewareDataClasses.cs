@@ -42,8 +42,8 @@ namespace Valrirex.Library
             xm2.Append(Functions.MTag(cPrefix, "tcprefix"));
             xm2.Append(Functions.MTag(sPassNo, "tnpassno"));
             xm2.Append(Functions.MTag(sLocation, "tcphyslocation"));
-            xm2.Append(sOperator);
-            xm2.Append(sSalespoint);
+            xm2.Append(Functions.MTag(sOperator, "tcoperator"));
+            xm2.Append(Functions.MTag(sSalespoint, "tcsalespoint"));
             xm2.Append(Functions.MTag("1", "tnnumvals"));   // checkpassonly has tnnumvals but not ttscandatetime
             xm2.Append(Functions.MTag("0.00", "typrice"));
             xm2.Append(Functions.MTag("STR", "tcReturnType"));
