@@ -126,7 +126,9 @@ namespace Valrirex.Library
 			bool bFound = false;
 			string sVal = SqmlHelpers.ParseSqmlString(csResponse, sTagName, ref bFound);
 			if( bFound ) {
-				Decimal.TryParse(sVal, out dDef);
+				decimal dVal;
+				if (Decimal.TryParse(sVal, NumberStyles.Number, CultureInfo.InvariantCulture, out dVal))
+					dDef = dVal;
 			}
 			return dDef;
 		}

@@ -150,7 +150,9 @@ namespace Valrirex.Library
             var sResult = ParseSqmlString(csResponse, sTagName, ref bFound);
             if (bFound)
             {
-                decimal.TryParse(sResult, out dDef);
+                decimal dVal;
+                if (decimal.TryParse(sResult, NumberStyles.Number, CultureInfo.InvariantCulture, out dVal))
+                    dDef = dVal;
             }
             return dDef;
         }
