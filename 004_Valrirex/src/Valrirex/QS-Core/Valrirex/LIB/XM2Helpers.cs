@@ -97,6 +97,8 @@ namespace Valrirex.Library
                     sFld1 = string.Format("<{0}", iFieldNum);
                     sFld2 = string.Format("</{0}>", iFieldNum);
                     int i1 = csRec.IndexOf(sFld1, iRecStart);
+                    while (i1 != -1 && i1 + sFld1.Length < csRec.Length && csRec[i1 + sFld1.Length] != '>' && csRec[i1 + sFld1.Length] != ' ')
+                        i1 = csRec.IndexOf(sFld1, i1 + 1);
                     if (i1 == -1)
                     {
                         caRecs.Add("");
@@ -346,11 +348,12 @@ namespace Valrirex.Library
                     string s = csRec.Substring(iStart, iRecEnd - iStart);
 
                     // save the values for our internal use
-                    fldvals[fieldnames[iFld]] = s;
+                    if (fieldnames.TryGetValue(iFld, out var sFieldName))
+                        fldvals[sFieldName] = s;
 
                     iStart = iRecEnd + 1;
                 } // end of while
-                iRecStart = iRecEnd;
+                iRecStart = (-1 == iRecEnd) ? iStart : iRecEnd;
                 caRecs.Add(fldvals);
             } // end of for, processing(recs) * 
             return true;
