@@ -64,7 +64,7 @@ namespace Valrirex.QuickTech
                 if (_nfcAdapter != null)
                 {
                     var intent = new Intent(this, GetType()).AddFlags(ActivityFlags.SingleTop);
-                    var pendingIntent = PendingIntent.GetActivity(this, 0, intent, 0);
+                    var pendingIntent = PendingIntent.GetActivity(this, 0, intent, PendingIntentFlags.Mutable);
                     _nfcAdapter.EnableForegroundDispatch(this, pendingIntent, null, null);
                 }
           

@@ -110,7 +110,7 @@ namespace QuickScan.Xamarin.Droid
                 if (_nfcAdapter != null)
                 {
                     var intent = new Intent(this, this.Class).AddFlags(ActivityFlags.SingleTop);
-                    var pendingIntent = PendingIntent.GetActivity(this, 0, intent, 0);
+                    var pendingIntent = PendingIntent.GetActivity(this, 0, intent, PendingIntentFlags.Mutable);
                     _nfcAdapter.EnableForegroundDispatch(this, pendingIntent, null, null);
                 }
             }
