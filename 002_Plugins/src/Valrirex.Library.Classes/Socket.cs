@@ -38,19 +38,19 @@ namespace Valrirex.Library.Classes {
 
         #region constructors
 
-        public Socket(string sA, int iP, bool bAutoConnect = true, int iTimeoutMS = 30000, int iConnectTimeoutMS = 3000) {
+        public Socket(string sIpAddress, int iPort, bool bAutoConnect = true, int iTimeoutMS = 30000, int iConnectTimeoutMS = 3000) {
             TimeoutMS = iTimeoutMS;
             ConnectTimeoutMS = iConnectTimeoutMS;
-            Init(sA, iP, bAutoConnect);
+            Init(sIpAddress, iPort, bAutoConnect);
         }
 
-        public Socket(string sA, bool bAutoConnect = true, int iTimeoutMS = 30000, int iConnectTimeoutMS = 3000) {
+        public Socket(string sIpAddress, bool bAutoConnect = true, int iTimeoutMS = 30000, int iConnectTimeoutMS = 3000) {
             TimeoutMS = iTimeoutMS;
             ConnectTimeoutMS = iConnectTimeoutMS;
             try {
-                int iColon = sA.IndexOf(':');
+                int iColon = sIpAddress.IndexOf(':');
                 if (iColon >= 0) {
-                    Init(sA.Substring(0, iColon), Convert.ToInt32(sA.Substring(iColon + 1)), bAutoConnect);
+                    Init(sIpAddress.Substring(0, iColon), Convert.ToInt32(sIpAddress.Substring(iColon + 1)), bAutoConnect);
                 }
             } catch (Exception) {
                 throw new SocketException("Unable to parse socket address");
@@ -61,11 +61,11 @@ namespace Valrirex.Library.Classes {
 
         #region functions
 
-        private void Init(string sA, int iP, bool bAutoConnect) {
+        private void Init(string sIpAddress, int iPort, bool bAutoConnect) {
             dtConn = DateTime.Now;
             dtLastCall = dtConn;
             try {
-                endpoint = new IPEndPoint(IPAddress.Parse(sA), iP);
+                endpoint = new IPEndPoint(IPAddress.Parse(sIpAddress), iPort);
             } catch (Exception) {
                 throw new SocketException("Unable to parse socket address");
             }
@@ -119,8 +119,7 @@ namespace Valrirex.Library.Classes {
             }
             if (InactivityRecycleSeconds != -1) {
                 TimeSpan ts = (DateTime.Now - dtLastCall);
-                bool rolltolog = (ts.TotalSeconds > InactivityRecycleSeconds);
-                if (rolltolog) {
+                if (ts.TotalSeconds > InactivityRecycleSeconds) {
                     bDoRecycle = true;
                 }
             }
@@ -159,7 +158,7 @@ namespace Valrirex.Library.Classes {
                 sSend = sSend.Substring(iLenBytes);
             }
             return
-                $"{sSend.Length.ToString()}{sSend}";
+                $"{sSend.Length}{sSend}";
         }
 
         protected string CommunicateInt(string sSend) {

@@ -8,16 +8,16 @@ namespace Valrirex.Library.Classes {
         string sSalesPoint;
         public string Salespoint() { return sSalesPoint; }
 
-        public MiddlewareSocket(string sA, string sSP, int iTimeoutMS = 30000, int iConnectionTimeoutMS = 3000, int iRecycleSeconds = -1, int iInactivityRecycleSeconds = -1)
-            : base(sA, false, iTimeoutMS, iConnectionTimeoutMS) {
+        public MiddlewareSocket(string sIpAddress, string sSP, int iTimeoutMS = 30000, int iConnectionTimeoutMS = 3000, int iRecycleSeconds = -1, int iInactivityRecycleSeconds = -1)
+            : base(sIpAddress, false, iTimeoutMS, iConnectionTimeoutMS) {
             sSalesPoint = sSP;
             RecycleSeconds = iRecycleSeconds;
             InactivityRecycleSeconds = iInactivityRecycleSeconds;
             Connect();
         }
 
-        public MiddlewareSocket(string sA, int iP, string sSP, int iTimeoutMS = 30000, int iConnectionTimeoutMS = 3000, int iRecycleSeconds = -1, int iInactivityRecycleSeconds = -1)
-            : base(sA, iP, false, iTimeoutMS, iConnectionTimeoutMS) {
+        public MiddlewareSocket(string sIpAddress, int iPort, string sSP, int iTimeoutMS = 30000, int iConnectionTimeoutMS = 3000, int iRecycleSeconds = -1, int iInactivityRecycleSeconds = -1)
+            : base(sIpAddress, iPort, false, iTimeoutMS, iConnectionTimeoutMS) {
             sSalesPoint = sSP;
             RecycleSeconds = iRecycleSeconds;
             InactivityRecycleSeconds = iInactivityRecycleSeconds;

@@ -280,9 +280,9 @@ namespace Valrirex.Library.Middleware
             if (CheckMiddlewareResponse(ref csResponse, bErrOnly))
                 return true;
             // extra check here to see if we can determine this is a connection-specific error, middleware has dropped connection, etc.
-            bool bFailure = false;
-            var iErr = SqmlHelpers.ParseSqmlInt(csResponse, "ERR", ref bFailure);
-            if (bFailure && iErr != 0)
+            bool bFound = false;
+            var iErr = SqmlHelpers.ParseSqmlInt(csResponse, "ERR", ref bFound);
+            if (bFound && iErr != 0)
                 BreakTcpConnection(false);
 
             return false;
@@ -467,9 +467,9 @@ namespace Valrirex.Library.Middleware
             return null;
         }
 
-        public bool SetWithPrimaryKey(string csFname, string csPrimaryKey, string csRec)
+        public bool SetWithPrimaryKey(string csTable, string csPrimaryKey, string csRec)
         {
-            var csSend = MiddlewareHelpers.GetSetWithPrimaryKeyCall(csFname, csPrimaryKey, csRec, m_csOperator, m_csSalespoint);
+            var csSend = MiddlewareHelpers.GetSetWithPrimaryKeyCall(csTable, csPrimaryKey, csRec, m_csOperator, m_csSalespoint);
             if (Communicate(csSend, out var csRecv))
             {
                 if (!CheckMiddlewareResponse2(ref csRecv))

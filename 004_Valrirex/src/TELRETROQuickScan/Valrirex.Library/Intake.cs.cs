@@ -228,9 +228,9 @@ namespace Valrirex.Library
                 UsePinvoke = false;
             }
 
-            StringBuilder var = new StringBuilder();
-            bFound = GetPrivateProfileStringCSharp(sSection, sKey, "", var, m_sName) != -1;
-            return var.ToString();
+            StringBuilder sb = new StringBuilder();
+            bFound = GetPrivateProfileStringCSharp(sSection, sKey, "", sb, m_sName) != -1;
+            return sb.ToString();
         }
         private byte[] GetProfileSectionBytesPinvoke(string sSection, out int iRead)
         {
@@ -363,10 +363,10 @@ namespace Valrirex.Library
             {
                 lock (ProfileLocker)
                 {
-                    bool sectionFound = false;
+                    bool keyFound = false;
 
                     string sectionTarget = "[" + section + "]";
-                    string keyFound = key + "=";
+                    string keyPrefix = key + "=";
                     retVal.Clear();
                     string line;
 
@@ -384,17 +384,17 @@ namespace Valrirex.Library
                             if (line.Equals(sectionTarget, StringComparison.InvariantCultureIgnoreCase))
                                 sectionStarted = true;
 
-                            if (sectionStarted && line.IndexOf(keyFound, StringComparison.InvariantCultureIgnoreCase) == 0)
+                            if (sectionStarted && line.IndexOf(keyPrefix, StringComparison.InvariantCultureIgnoreCase) == 0)
                             {
-                                sectionFound = true;
-                                retVal.Append(line.Substring(keyFound.Length).TrimEnd());
-                                return line.Length - keyFound.Length;
+                                keyFound = true;
+                                retVal.Append(line.Substring(keyPrefix.Length).TrimEnd());
+                                return line.Length - keyPrefix.Length;
                             }
                         }
                     }
 
                     retVal.Append(def);
-                    if (!sectionFound)
+                    if (!keyFound)
                         return -1;
                     return def.Length;
                 }
@@ -419,7 +419,7 @@ namespace Valrirex.Library
 
         private byte[] GetProfileSectionBytesCSharp(string section, out int iRead)
         {
-            StringBuilder var = new StringBuilder();
+            StringBuilder sb = new StringBuilder();
             try
             {
                 lock (ProfileLocker)
@@ -442,14 +442,14 @@ namespace Valrirex.Library
                                 sectionStarted = true;
                             }
                             else if (sectionStarted)
-                                var.Append(line + "\0");
+                                sb.Append(line + "\0");
                         }
                     }
                 }
             }
             catch { }
-            iRead = var.Length;
-            return System.Text.Encoding.UTF8.GetBytes(var.ToString()); ;
+            iRead = sb.Length;
+            return System.Text.Encoding.UTF8.GetBytes(sb.ToString());
         }
 
         public bool Write(string sNew)
@@ -503,7 +503,7 @@ namespace Valrirex.Library
                     }
 
                     string sectionTarget = "[" + section + "]";
-                    string keyFound = key + "=";
+                    string keyPrefix = key + "=";
                     string line;
 
                     bool sectionStarted = false;
@@ -526,7 +526,7 @@ namespace Valrirex.Library
                                                 sectionStarted = false;
                                                 if (!valueWritten) // didn't find our key in our section, add it before going to next section
                                                 {
-                                                    nf.WriteLine(string.Format("{0}{1}", keyFound, val));
+                                                    nf.WriteLine(string.Format("{0}{1}", keyPrefix, val));
                                                     valueWritten = true;
                                                 }
                                             }
@@ -535,9 +535,9 @@ namespace Valrirex.Library
                                                 sectionStarted = true;
                                         }
                                     }
-                                    if (sectionStarted && line.IndexOf(keyFound, StringComparison.InvariantCultureIgnoreCase) == 0)
+                                    if (sectionStarted && line.IndexOf(keyPrefix, StringComparison.InvariantCultureIgnoreCase) == 0)
                                     { // replace val, section and key exist
-                                        nf.WriteLine(string.Format("{0}{1}", keyFound, val));
+                                        nf.WriteLine(string.Format("{0}{1}", keyPrefix, val));
                                         valueWritten = true;
                                         bWrote = true;
                                     }
@@ -551,7 +551,7 @@ namespace Valrirex.Library
                                     //not found, add whole thing
                                     if (!sectionStarted) // old section was msised
                                         nf.WriteLine(sectionTarget); // new section
-                                    nf.WriteLine(string.Format("{0}{1}", keyFound, val));
+                                    nf.WriteLine(string.Format("{0}{1}", keyPrefix, val));
                                 }
                             }
                         }

@@ -88,24 +88,24 @@ namespace Valrirex.Library
 
         private static string DealWithRomanNumerals(string word)
         {
-            var firstPwrRomanNumerals = new System.Collections.Generic.List<string> { "I", "II", "III", "IV", "V", "VI", "VII", "VIII", "IX" };
-            var tensPwrRomanNumerals = new System.Collections.Generic.List<string> { "X", "XX", "XXX", "XL", "L", "LX", "LXX", "LXXX", "XC", "C" };
+            var ones = new System.Collections.Generic.List<string> { "I", "II", "III", "IV", "V", "VI", "VII", "VIII", "IX" };
+            var tens = new System.Collections.Generic.List<string> { "X", "XX", "XXX", "XL", "L", "LX", "LXX", "LXXX", "XC", "C" };
 
-            foreach (var firstPwrChar in firstPwrRomanNumerals)
+            foreach (var one in ones)
             {
-                if (word.Equals(firstPwrChar, StringComparison.InvariantCultureIgnoreCase))
+                if (word.Equals(one, StringComparison.InvariantCultureIgnoreCase))
                 {
-                    return firstPwrChar;
+                    return one;
                 }
             }
 
-            foreach (var tenPwrChar in tensPwrRomanNumerals)
+            foreach (var ten in tens)
             {
-                foreach (var firstPwrChar in firstPwrRomanNumerals)
+                foreach (var one in ones)
                 {
-                    if (word.Equals(tenPwrChar + firstPwrChar, StringComparison.InvariantCultureIgnoreCase))
+                    if (word.Equals(ten + one, StringComparison.InvariantCultureIgnoreCase))
                     {
-                        return (tenPwrChar + firstPwrChar);
+                        return (ten + one);
                     }
                 }
             }

@@ -213,7 +213,7 @@ namespace Valrirex.Library
             LogByDate = m_ini.GetLogical("Logging", "ByDate", LogByDateDefault, false);
             Pattern = m_ini.GetString("Logging", "Pattern", "", false);
             ShowMeta = m_ini.GetString("Logging", "ShowMeta", "", false);
-            Verbosity = Convert.ToInt32(m_ini.GetInt("Preferences", "VerbosityLevel", 2, false));
+            Verbosity = m_ini.GetInt("Preferences", "VerbosityLevel", 2, false);
             LogDir = m_ini.GetString("Preferences", "LogDir", "", false);
         }
 

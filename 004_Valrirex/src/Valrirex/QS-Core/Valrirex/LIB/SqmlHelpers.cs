@@ -27,13 +27,13 @@ namespace Valrirex.Library
             string sStartTag = string.Format("<{0}>", sTag);
             string sEndTag = string.Format("</{0}>", sTag);
 
-            int intTestAsk = sSqml.IndexOf(sStartTag, System.StringComparison.OrdinalIgnoreCase) + sStartTag.Length;
-            int intDiffAsk = sSqml.IndexOf(sEndTag, System.StringComparison.OrdinalIgnoreCase);
+            int iStart = sSqml.IndexOf(sStartTag, System.StringComparison.OrdinalIgnoreCase) + sStartTag.Length;
+            int iEnd = sSqml.IndexOf(sEndTag, System.StringComparison.OrdinalIgnoreCase);
 
-            if ((intDiffAsk - intTestAsk >= 0) & (intDiffAsk != -1 & intTestAsk != -1))
+            if ((iEnd - iStart >= 0) & (iEnd != -1 & iStart != -1))
             {
                 bFound = true;
-                return sSqml.Substring(intTestAsk, intDiffAsk - intTestAsk).TrimEnd();
+                return sSqml.Substring(iStart, iEnd - iStart).TrimEnd();
             }
 
             bFound = false;
@@ -54,11 +54,11 @@ namespace Valrirex.Library
             if (!bFound)
                 return 0;
 
-            decimal dtmVal;
+            decimal dVal;
             // Note: TryParse treats # like a decimal in its formatting -- this means an error is not returned if the value ends in "."
             // TryParse does return a ajdusted version of the value, however, which means ParseSqmlInt returns proper values.
-            decimal.TryParse(sValue, out dtmVal);
-            return Convert.ToInt32(dtmVal);
+            decimal.TryParse(sValue, out dVal);
+            return Convert.ToInt32(dVal);
         }
 
         /// <summary>
