@@ -252,7 +252,7 @@ namespace QuickScanShared
 
                 if (sMsg != "")
                 {
-                    string csDate = "", csMsg = "";
+                    string csExpires = "", csStart = "";
 
                     // Expire Date                          
                     string csBegin = "Valid: ";
@@ -265,15 +265,15 @@ namespace QuickScanShared
                         int iCRLF = sMsg.IndexOf("\r", iEnd);
                         if (iCRLF != -1)
                         {
-                            csMsg = sMsg.Substring(iBegin + csBegin.Length, iEnd - iBegin - csBegin.Length);
-                            csDate = sMsg.Substring(iEnd + csEnd.Length, iCRLF - iEnd - csEnd.Length);
+                            csStart = sMsg.Substring(iBegin + csBegin.Length, iEnd - iBegin - csBegin.Length);
+                            csExpires = sMsg.Substring(iEnd + csEnd.Length, iCRLF - iEnd - csEnd.Length);
 
-                            CheckTime(ref csMsg);
-                            CheckTime(ref csDate);
+                            CheckTime(ref csStart);
+                            CheckTime(ref csExpires);
                         }
                     }
-                    csReplaceText = csReplaceText.Replace("{Expires}", csDate);
-                    csReplaceText = csReplaceText.Replace("{Start}", csMsg);
+                    csReplaceText = csReplaceText.Replace("{Expires}", csExpires);
+                    csReplaceText = csReplaceText.Replace("{Start}", csStart);
                 }
             }
 
@@ -385,12 +385,12 @@ namespace QuickScanShared
             csScan = csScan.ToUpper();
 
             //ParseScan
-            int iExpYear = -1;
             int iExpMonth = -1;
-            string csParams = "";
+            int iExpDay = -1;
+            string csPassNo = "";
             string csPrefix = " ";
-            var bSuccess = coreScanEngine.ParseScan(csScan, ref bDecrypt, ref csPrefix, ref iExpYear, ref iExpMonth, ref csParams);
-            if (bDecrypt) csMsg = csMsg + csParams;
+            var bSuccess = coreScanEngine.ParseScan(csScan, ref bDecrypt, ref csPrefix, ref iExpMonth, ref iExpDay, ref csPassNo);
+            if (bDecrypt) csMsg = csMsg + csPassNo;
             else if ("0" == csPrefix)
                 csMsg = csMsg + "Exception Pass";
 
@@ -401,22 +401,22 @@ namespace QuickScanShared
                 return false;
             }
 
-            if (!coreScanEngine.CheckExpired(bDecrypt, iExpYear, iExpMonth, DateTime.Now))
+            if (!coreScanEngine.CheckExpired(bDecrypt, iExpMonth, iExpDay, DateTime.Now))
             {
                 csValid = "EXPIRED";
-                string csExp = string.Format(" Pass Expired on {0}/{1} ", iExpYear, iExpMonth);
+                string csExp = string.Format(" Pass Expired on {0}/{1} ", iExpMonth, iExpDay);
                 csMsg = csMsg + csExp;
                 return false;
             }
 
-            if (!coreScanEngine.CheckAllowedSiteID(ref csParams))
+            if (!coreScanEngine.CheckAllowedSiteID(ref csPassNo))
             {
                 csValid = "BAD";
                 csMsg = csMsg + " Invalid Barcode ";
                 return false;
             }
 
-            if (CheckHotList(ref csPrefix, ref csParams))
+            if (CheckHotList(ref csPrefix, ref csPassNo))
             {
                 csValid = "HOTLIST";
                 csMsg = csMsg + " Pass has been hotlisted ";
@@ -424,13 +424,13 @@ namespace QuickScanShared
             }
 
             string csRet;
-            bSuccess = CheckPass(currentPassInfo, ref csPrefix, ref csParams, out csRet);
+            bSuccess = CheckPass(currentPassInfo, ref csPrefix, ref csPassNo, out csRet);
             bOnline = true;
             if (middleware.IsSocketConnected(true) == false)
             {	//Not connected (device unplugged or no wifi), write the scan to the scan data store
                 bOnline = false;
                 if (!IsInquiryMode())
-                    WriteScan(ref csScan, ref csPrefix, ref csParams);
+                    WriteScan(ref csScan, ref csPrefix, ref csPassNo);
                 csValid = "GOOD";
                 string cs2 = " Offline ";
                 csMsg = csMsg + cs2;
@@ -548,9 +548,9 @@ namespace QuickScanShared
             return bSuccess;
         }
 
-        private string ProcessRegex(string key, string SalesEZResponse)   //used by CheckPass
+        private string ProcessRegex(string sPattern, string SalesEZResponse)   //used by CheckPass
         {
-            Match m = Regex.Match(SalesEZResponse, key, RegexOptions.Singleline);
+            Match m = Regex.Match(SalesEZResponse, sPattern, RegexOptions.Singleline);
 
             if (!m.Success || m.Groups.Count < 2)
                 return "";
@@ -2388,32 +2388,32 @@ namespace QuickScanShared
         {
             var sb = new StringBuilder();
 
-            using (var monitor = new System.IO.StringReader(sIni))
+            using (var sr = new System.IO.StringReader(sIni))
             {
                 string line;
-                bool bSectionHasSettings2 = false;
-                bool bSectionHasSettings = false;
-                StringBuilder sbSectionName = new StringBuilder();
+                bool bInSection = false;
+                bool bHasNonEmptyLine = false;
+                StringBuilder sbSection = new StringBuilder();
 
                 while (true)
                 {
-                    line = monitor.ReadLine();
+                    line = sr.ReadLine();
 
                     if (line == null || (line.Length > 0 && line[0] == '['))
                     {
-                        if (bSectionHasSettings2)
+                        if (bInSection)
                         {
-                            bSectionHasSettings2 = false;
+                            bInSection = false;
 
-                            if (bSectionHasSettings) sb.Append(sbSectionName.ToString());
-                            bSectionHasSettings = false;
+                            if (bHasNonEmptyLine) sb.Append(sbSection.ToString());
+                            bHasNonEmptyLine = false;
 
                             if (line == null) break;
 
-                            sbSectionName.Clear();
+                            sbSection.Clear();
                         }
-                        bSectionHasSettings2 = true;
-                        bSectionHasSettings = false;
+                        bInSection = true;
+                        bHasNonEmptyLine = false;
                     }
                     if (line == null) continue;
 
@@ -2421,11 +2421,11 @@ namespace QuickScanShared
 
                     if (line.Trim() == "") continue;
 
-                    if (bSectionHasSettings2)
+                    if (bInSection)
                     {
-                        if (line.IndexOf('=') > 0 && line.Substring(line.IndexOf('=') + 1).Trim() != "") bSectionHasSettings = true;
+                        if (line.IndexOf('=') > 0 && line.Substring(line.IndexOf('=') + 1).Trim() != "") bHasNonEmptyLine = true;
 
-                        sbSectionName.Append(line + "\r\n");
+                        sbSection.Append(line + "\r\n");
                     }
                 }
             }

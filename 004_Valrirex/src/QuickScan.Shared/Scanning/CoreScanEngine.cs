@@ -109,9 +109,9 @@ namespace Valrirex.Scanning
                 for (int ix = 0; ix < AutoSale.items.Count; ix++)
                 {
                     AutoSaleItem asi = AutoSale.items[ix];
-                    string stResponse = String.Format("{0,-30}", asi.DCI);
+                    string sPaddedDCI = String.Format("{0,-30}", asi.DCI);
 
-                    sbAutoSaleDCIs.Append(MTag(stResponse, "DCI" + (ix + 1).ToString()) + MTag(asi.Qty, "Quantity" + (ix + 1).ToString()));
+                    sbAutoSaleDCIs.Append(MTag(sPaddedDCI, "DCI" + (ix + 1).ToString()) + MTag(asi.Qty, "Quantity" + (ix + 1).ToString()));
                 }
 
                 sXMLEntity += MTag(sbAutoSaleDCIs.ToString(), "tcAutoSaleDCIs");
@@ -482,10 +482,10 @@ namespace Valrirex.Scanning
             }
         }
         /*-------------------------------------------------------*/
-        public void SetDefaultPrefixes(string g, string a)
+        public void SetDefaultPrefixes(string csGstPassPrefix, string csAccessPrefix)
         {
-            m_csGstPassPrefix = g.Replace("'", "");
-            m_csAccessPrefix = a.Replace("'", "");
+            m_csGstPassPrefix = csGstPassPrefix.Replace("'", "");
+            m_csAccessPrefix = csAccessPrefix.Replace("'", "");
         }
         /*-------------------------------------------------------*/
         public string GetPrefixesAsString()
