@@ -8,11 +8,11 @@ namespace Valrirex.QuickCount.Droid
         {
             try
             {
-                string scanKeeper = intent.GetStringExtra("Decoder_Data");
+                string sData = intent.GetStringExtra("Decoder_Data");
 
-                scanKeeper = scanKeeper.Replace("\n", "");
+                sData = sData.Replace("\n", "");
 
-                App.engine.ProcessScan(scanKeeper, false, null, "");
+                App.engine.ProcessScan(sData, false, null, "");
             }
             catch(Exception ex)
             {

@@ -51,7 +51,7 @@ namespace QuickTech.Shared
         public string m_csNoPrefix { get; private set; }
         public bool PreserveCacheAtStartup { get; private set; }
 
-        public QuickTechEngine(HtmlHandler n = null, ClickHandler c = null, QuitHandler q = null, TextInputHandler t = null, PercentOnlyHandler p = null)
+        public QuickTechEngine(HtmlHandler htmlHandler = null, ClickHandler clickHandler = null, QuitHandler quitHandler = null, TextInputHandler textInputHandler = null, PercentOnlyHandler percentOnlyHandler = null)
         {
             Logging.Log(1, "Starting QuickTech " + Version);
             lock (syncLock)
@@ -59,11 +59,11 @@ namespace QuickTech.Shared
                 this.syncContext = SynchronizationContext.Current;
             }
 
-            this.quitHandler = q;
-            this.clickHandler = c;
-            this.htmlHandler = n;
-            this.textInputHandler = t;
-            this.percentOnlyHandler = p;
+            this.quitHandler = quitHandler;
+            this.clickHandler = clickHandler;
+            this.htmlHandler = htmlHandler;
+            this.textInputHandler = textInputHandler;
+            this.percentOnlyHandler = percentOnlyHandler;
 
             this.iniLocal = new LocalIni();
             iniInternal = new IniFile(Path.Combine(iniLocal.Path(), AppInfo.IniName + "_internal.ini"));
@@ -202,7 +202,7 @@ namespace QuickTech.Shared
             }
             catch (Exception exc)
             {
-                Logging.Log(2, "Quit Exception: " + exc.Message);
+                Logging.Log(LogLevel.ERROR, "Quit Exception: " + exc.Message);
                 return false;
             }
             return true;
@@ -220,7 +220,7 @@ namespace QuickTech.Shared
             }
             catch (Exception exc)
             {
-                Logging.Log(2, "SoundHandler Exception: " + exc.Message);
+                Logging.Log(LogLevel.ERROR, "SoundHandler Exception: " + exc.Message);
                 return false;
             }
             return true;
@@ -847,8 +847,8 @@ namespace QuickTech.Shared
         // need to be trimmed off before doing even simple string compares
         public string GetXMLString(string csResponse, string sTagName)
         {
-            bool bCaseInsensitive = false;
-            return SqmlHelpers.ParseSqmlString(csResponse, sTagName, ref bCaseInsensitive);
+            bool bFound = false;
+            return SqmlHelpers.ParseSqmlString(csResponse, sTagName, ref bFound);
         }
 
         // send an API request

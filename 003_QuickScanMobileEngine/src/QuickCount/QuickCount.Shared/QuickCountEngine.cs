@@ -380,41 +380,41 @@ public class QuickCountEngine: IDisposable, IWebSocketCom
 
             if(resp.itemInfo == null && csScan != "")
             {
-                string original = csScan;
+                string csLookup = csScan;
                 bool bUpc = true;
                 bool bUseMatrixOrder = true;
-                bool found = BarcodeHelpers.ParseBarcode(csScan, ref original, ref bUpc, ref bUseMatrixOrder, ref dictBarcodeRegex);
+                bool found = BarcodeHelpers.ParseBarcode(csScan, ref csLookup, ref bUpc, ref bUseMatrixOrder, ref dictBarcodeRegex);
                 if(!found)
                 {
-                    if(original.Length >= 3 && original[0] == '-')
+                    if(csLookup.Length >= 3 && csLookup[0] == '-')
                     {
-                        if(original[1] == 'm' || original[1] == 'M')
+                        if(csLookup[1] == 'm' || csLookup[1] == 'M')
                         {
                             bUpc = false;
-                            original = original.Substring(2);
+                            csLookup = csLookup.Substring(2);
                         }
-                        else if(original[1] == 'i' || original[1] == 'I')
+                        else if(csLookup[1] == 'i' || csLookup[1] == 'I')
                         {
                             bUseMatrixOrder = false;
-                            original = original.Substring(2);
+                            csLookup = csLookup.Substring(2);
                         }
                     }
-                    if(this.m_bStripScanPrefix && original.Length > 1 && !Functions.IsDigitsOnly(Functions.Left(original, 1)))
+                    if(this.m_bStripScanPrefix && csLookup.Length > 1 && !Functions.IsDigitsOnly(Functions.Left(csLookup, 1)))
                     {
-                        original = original.Substring(1);
+                        csLookup = csLookup.Substring(1);
                     }
-                    if(this.m_bRemoveUpcChecksum && original.Length > 1 && Functions.IsDigitsOnly(Functions.Right(original, 1)))
+                    if(this.m_bRemoveUpcChecksum && csLookup.Length > 1 && Functions.IsDigitsOnly(Functions.Right(csLookup, 1)))
                     {
-                        original = original.Substring(0, original.Length-1);
+                        csLookup = csLookup.Substring(0, csLookup.Length-1);
                     }
                 }
-                if(original.Length > 0 & bManualEntry && original[0] == '*')
+                if(csLookup.Length > 0 & bManualEntry && csLookup[0] == '*')
                 {
-                    original = original.Substring(1);
+                    csLookup = csLookup.Substring(1);
                 }
                 resp.Scan = csScan;
 
-                resp.itemInfo = GetItemLocal(original, bUpc, bUseMatrixOrder);
+                resp.itemInfo = GetItemLocal(csLookup, bUpc, bUseMatrixOrder);
                 this.TotalLookups++;
 
             }
@@ -962,11 +962,11 @@ public class QuickCountEngine: IDisposable, IWebSocketCom
         return null;
     }
 
-    private List<MatrixInfo>? GetMatrixItemsLocal(string D, string C, string I)
+    private List<MatrixInfo>? GetMatrixItemsLocal(string csDepartment, string csCategory, string csItem)
     {
         try
         {
-            string csSql = string.Format("select invent_id, descrip from i_items where department='{0}' and category='{1}' and item = '{2}'", D, C, I);
+            string csSql = string.Format("select invent_id, descrip from i_items where department='{0}' and category='{1}' and item = '{2}'", csDepartment, csCategory, csItem);
             var recs = dbMgr.ExecQuery<MatrixInfo>(csSql);
             return recs;
         }
@@ -1084,11 +1084,11 @@ public class QuickCountEngine: IDisposable, IWebSocketCom
         var recs = dbMgr.ExecQuery<tlybatch>("select * from tlybatch where batch_no<=0");
         foreach(var t in recs)
         {
-            int orginalBatchNo = t.Batch_no;
+            int originalBatchNo = t.Batch_no;
             if(AppendTlybatch(t))
             {
                 dbMgr.Exec("update tlybatch set batch_no="+t.Batch_no.ToString()
-                    +" where batch_no=" +orginalBatchNo.ToString());
+                    +" where batch_no=" +originalBatchNo.ToString());
             }
         }
         return true;
@@ -1625,7 +1625,7 @@ public class QuickCountEngine: IDisposable, IWebSocketCom
             {
                 try
                 {
-                    var db = new tlybatch
+                    var batch = new tlybatch
                     {
                         Batch_no = XM2Helpers.GetInt32(r, "batch_no"),
                         Type = (TlyBatchType)XM2Helpers.GetInt32(r, "type"),
@@ -1635,7 +1635,7 @@ public class QuickCountEngine: IDisposable, IWebSocketCom
                         FromLocation = XM2Helpers.GetInt32(r, GetTlyBatchFieldName("FromLocation")),
                         ToLocation = XM2Helpers.GetInt32(r, GetTlyBatchFieldName("ToLocation")),
                     };
-                    dbMgr.WriteRecord(db);
+                    dbMgr.WriteRecord(batch);
                 }
                 catch(Exception e)
                 {
@@ -1718,7 +1718,7 @@ public class QuickCountEngine: IDisposable, IWebSocketCom
                 
 
                 var cmd = JsonConvert.DeserializeObject<BatchSessions>(sMsg);
-                var response = new BatchSessionsResponse();;
+                var response = new BatchSessionsResponse();
                 response.MsgId = MsgId;
                 
                 string msg="";

@@ -86,7 +86,6 @@ namespace Valrirex.QuickTech
             {
                 sUrl = e.Url.Replace("-*%sPaCe%*-", " ");
             
-                var isirn = e.NavigationEvent;
             }
             catch
             {
