@@ -34,9 +34,7 @@ namespace Valrirex.Library.Classes {
         public string ToXml() {
             StringWriter writer = new StringWriter();
             foreach (KeyValuePair<string, string> entry in this) {
-                string sThisData = "";
-                sThisData = entry.Value;
-                writer.Write("<" + entry.Key + ">" + sThisData + "</" + entry.Key + ">");
+                writer.Write("<" + entry.Key + ">" + entry.Value + "</" + entry.Key + ">");
             }
             return writer.ToString();
         }

@@ -91,7 +91,7 @@ namespace QuickCount.Shared
                                             }
                                             ulong iScanVal = 0;
                                             ulong.TryParse(sScanVal, out iScanVal);
-                                            sScanVal = Valrirex.Library.Functions.EncryptNumber(iScanVal, (ulong)basevalue).ToString();
+                                            sScanVal = Valrirex.Library.Functions.EncryptNumber(iScanVal, (ulong)basevalue);
                                         }
                                     }
                                 }

@@ -2289,8 +2289,7 @@ namespace QuickScanShared
                 if (string.Equals(sMsgType, "SimpleCmd"))
                 {
                     SimpleCmd cmd = JsonConvert.DeserializeObject<SimpleCmd>(sMsg);
-                    SimpleCmdResponse? simpleCmdResponse = ProcessSimpleCommand(cmd, sId);
-                    return simpleCmdResponse;
+                    return ProcessSimpleCommand(cmd, sId);
                 }
                 if (string.Equals(sMsgType, "SetIniCmd"))
                 {

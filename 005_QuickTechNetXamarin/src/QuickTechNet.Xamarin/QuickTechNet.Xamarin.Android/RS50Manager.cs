@@ -50,8 +50,7 @@ namespace Valrirex.QuickTech.Droid
                 if (rs50Manager is not null)
                 {
                     rs50IntentFilter.AddAction("com.talvavel.barcodebaseapi.PASS_DATA_2_APP");                        
-                    Android.Content.ContextWrapper x = main;
-                    ((Context)x).RegisterReceiver(rs50Receiver, rs50IntentFilter);
+                    main.RegisterReceiver(rs50Receiver, rs50IntentFilter);
 
                  }
             }

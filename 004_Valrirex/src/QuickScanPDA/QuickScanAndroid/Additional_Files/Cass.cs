@@ -183,7 +183,7 @@ public static class Cass
         StreamReader tXmlRequest = File.OpenText(GetXmlRequestFileName());
         string txData = tXmlRequest.ReadToEnd();
         tXmlRequest.Close();
-        byte[] byteData = UTF8Encoding.UTF8.GetBytes(txData.ToString());
+        byte[] byteData = UTF8Encoding.UTF8.GetBytes(txData);
 
         Request.ContentLength = byteData.Length;
 

@@ -9,17 +9,14 @@ namespace vtortola.WebSockets.Deflate
         {
             if (message.Flags.Rsv1)
             {
-                WebSocketDeflateReadStream stream = new WebSocketDeflateReadStream(message);
-                return stream;
+                return new WebSocketDeflateReadStream(message);
             }
             return message;
         }
         public WebSocketMessageWriteStream ExtendWriter(WebSocketMessageWriteStream message)
         {
             message.ExtensionFlags.Rsv1 = true;
-            WebSocketDeflateWriteStream stream = new WebSocketDeflateWriteStream(message);
-
-            return stream;
+            return new WebSocketDeflateWriteStream(message);
         }
     }
 }
