@@ -1,5 +1,5 @@
 // The AutoSale items a pass may be sold on a scan (DCI prompt); built by CoreScanEngine from the
-// middleware's reply and sent back in tcAutoSaleDCIs. No file of the first commit defines them.
+// middleware's reply and sent back in tcAutoSaleDCIs.
 using System.Collections.Generic;
 
 namespace Valrirex.Scanning

@@ -1,5 +1,5 @@
-// The scanning BarcodeHelpers that CoreScanEngine calls (ParseBarcode, ParseFullScan); no file of the first
-// commit defines it. It reads the [BarcodeRegex] rules the same way as QuickCount.Shared.BarcodeHelpers:
+// The scanning BarcodeHelpers that CoreScanEngine calls (ParseBarcode, ParseFullScan). It reads the
+// [BarcodeRegex] rules the same way as QuickCount.Shared.BarcodeHelpers:
 // each value is a .NET regex, the first that matches wins; the group "prefix" gives the pass prefix, a group
 // whose name starts with "scan" gives the pass number and "fullscan" the whole entry, transformed by the
 // commands in the group name (dec/enc[base], append/prepend[text]), e.g. "scan_dec38" or "scan_prepend00".

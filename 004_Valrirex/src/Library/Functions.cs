@@ -1,5 +1,4 @@
 // Valrirex.Library.Functions: the string, number and conversion helpers that the library, engines and apps call.
-// No file of the first commit defines it; written from its callers.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

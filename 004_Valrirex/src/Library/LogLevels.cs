@@ -1,4 +1,4 @@
-// The log level names that callers use and no file of the first commit defines.
+// Names for the log levels that callers pass to Logging.Log(int, string).
 // Values follow Logging's severity scale (1 critical, 2 error, 3 warning, 4 high, 5 info) and the
 // parallel code that logs the same messages with plain numbers.
 namespace Valrirex.Library

@@ -1,5 +1,5 @@
-// The priority names that 004 SQLite.cs (QuickScan's DbMgr) logs with; no file of the first commit defines
-// them. Values on Logging's severity scale (2 error, 5 info/debug), as the engine logs the same kind of messages.
+// The priority names that 004 SQLite.cs (QuickScan's DbMgr) logs with. Values on Logging's severity scale
+// (2 error, 5 info/debug), as the engine logs the same kind of messages.
 namespace Valrirex.Library
 {
     public static partial class Logging

@@ -1,4 +1,4 @@
-// String extensions that the engines call and no file of the first commit defines: the extension forms of
+// String extensions that the engines call: the extension forms of
 // Functions.Left, Functions.SafeConvert and SqmlHelpers.GetXMLString (those stay plain static methods, which
 // CoreScanEngine calls bare through "using static") and ToDateTimeStringQS for the dates of pass records.
 using System;

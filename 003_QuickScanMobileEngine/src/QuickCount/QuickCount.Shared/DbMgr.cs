@@ -1,6 +1,5 @@
 // QuickCount's local database (sqlite-net): <local dir>/quickcount.sqlite3 with the tables of Tables.cs.
-// No file of the first commit defines it (004 SQLite.cs is QuickScan's DbMgr, the model followed here);
-// written from the engine's calls. Errors are logged and reported as false / null / default.
+// Errors are logged and reported as false / null / default.
 using SQLite;
 using Valrirex.Library;
 

@@ -1,6 +1,5 @@
 // The JSON messages between QuickCount's page and its engine (one object per websocket text message).
-// No file of the first commit defines them; written from ProcessRequest, which picks the request class by
-// "MsgType" and echoes "MsgId", and from the members the engine reads and sets.
+// ProcessRequest picks the request class by "MsgType" and echoes "MsgId".
 namespace QuickCount.Shared
 {
     // Requests from the page

@@ -1,6 +1,5 @@
 // SyncUp: the background sync of the item tables that the engine reads and nothing else fills (items,
-// i_items, i_mcode). No file of the first commit defines it; written from the engine's calls (created at
-// start, PercentSynced(), LastSynced(), m_iSyncInterval) on the paging pattern of QuickScan's LoadHotList.
+// i_items, i_mcode); the engine creates it at start and reads PercentSynced() and LastSynced().
 // While the engine runs and the middleware is connected, every m_iSyncInterval ms it downloads each table
 // (siriussp_getmatchingrecs, 500 rows a page, ordered by the key) and replaces the local copy in one
 // transaction, so a scan meanwhile finds the old rows or the new ones.

@@ -1,5 +1,4 @@
-// QuickCount's local tables (sqlite-net) and the rows its queries map to. No file of the first commit
-// defines them; written from the engine's queries and from what it reads and sets.
+// QuickCount's local tables (sqlite-net) and the rows its queries map to.
 using SQLite;
 
 namespace QuickCount.Shared

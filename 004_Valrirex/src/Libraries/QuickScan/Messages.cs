@@ -1,7 +1,6 @@
-// The JSON messages between QuickScan's page (www/index.html) and its engine's websocket server; no file of the
-// first commit defines them. Written from QuickScanEngine's use of them: a request's "MsgType" names its class,
-// a reply carries its own class name in MsgType and the request's MsgId. QuickCount has its own classes of the
-// same names (namespace QuickCount.Shared).
+// The JSON messages between QuickScan's page (www/index.html) and its engine's websocket server: a request's
+// "MsgType" names its class, a reply carries its own class name in MsgType and the request's MsgId.
+// QuickCount has its own classes of the same names (namespace QuickCount.Shared).
 using System.Collections.Generic;
 using Valrirex.Scanning;
 

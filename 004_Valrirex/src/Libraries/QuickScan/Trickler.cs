@@ -1,7 +1,6 @@
 // QuickScan's upload of the scans it stored while the middleware was out of reach (ScanData rows with FwdStatus 0,
-// written by QuickScanEngine.WriteScan). No file of the first commit defines it; written from the engine's calls
-// (new Trickler(engine), ChangeScansToBeTrickled, ScansToBeTrickled) and the members made for it and otherwise
-// unused: DbMgr.CountScansToTrickle/GetNextToTrickle/UpdateScanData and CoreScanEngine.GetTricklePassCall.
+// written by QuickScanEngine.WriteScan, which counts each one in with ChangeScansToBeTrickled; the engine
+// reads the count with ScansToBeTrickled).
 // Every [Preferences] TrickleInterval tenths of a second, while the middleware is connected, the oldest stored scan
 // is sent (tricklepass, or tricklecard for a card number) on the main thread, where the scans use the middleware
 // too; the row is then marked sent (FwdStatus 1, or 2 when the middleware refused it) with the reply's MSG as Result.

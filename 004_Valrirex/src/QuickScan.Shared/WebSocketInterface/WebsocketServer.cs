@@ -1,5 +1,5 @@
-// The engines' websocket server, which their local page (www/index.html in the WebView) talks JSON to.
-// No file of the first commit holds it; written from the engines' calls on deniszykov.WebSocketListener.
+// The engines' websocket server (on deniszykov.WebSocketListener), which their local page
+// (www/index.html in the WebView) talks JSON to.
 // Each text message from a page goes to IWebSocketCom.ProcessRequest (one at a time: the engines have no
 // locking) and its reply, through ConvertReply, back to that page; ReplyToClient pushes to every page.
 using System;
