@@ -44,13 +44,13 @@ namespace Valrirex.Library.Classes {
             Init(sIpAddress, iPort, bAutoConnect);
         }
 
-        public Socket(string sIpAddress, bool bAutoConnect = true, int iTimeoutMS = 30000, int iConnectTimeoutMS = 3000) {
+        public Socket(string sIpAddressAndPort, bool bAutoConnect = true, int iTimeoutMS = 30000, int iConnectTimeoutMS = 3000) {
             TimeoutMS = iTimeoutMS;
             ConnectTimeoutMS = iConnectTimeoutMS;
             try {
-                int iColon = sIpAddress.IndexOf(':');
+                int iColon = sIpAddressAndPort.IndexOf(':');
                 if (iColon >= 0) {
-                    Init(sIpAddress.Substring(0, iColon), Convert.ToInt32(sIpAddress.Substring(iColon + 1)), bAutoConnect);
+                    Init(sIpAddressAndPort.Substring(0, iColon), Convert.ToInt32(sIpAddressAndPort.Substring(iColon + 1)), bAutoConnect);
                 }
             } catch (Exception) {
                 throw new SocketException("Unable to parse socket address");

@@ -8,8 +8,8 @@ namespace Valrirex.Library.Classes {
         string sSalesPoint;
         public string Salespoint() { return sSalesPoint; }
 
-        public MiddlewareSocket(string sIpAddress, string sSP, int iTimeoutMS = 30000, int iConnectionTimeoutMS = 3000, int iRecycleSeconds = -1, int iInactivityRecycleSeconds = -1)
-            : base(sIpAddress, false, iTimeoutMS, iConnectionTimeoutMS) {
+        public MiddlewareSocket(string sIpAddressAndPort, string sSP, int iTimeoutMS = 30000, int iConnectionTimeoutMS = 3000, int iRecycleSeconds = -1, int iInactivityRecycleSeconds = -1)
+            : base(sIpAddressAndPort, false, iTimeoutMS, iConnectionTimeoutMS) {
             sSalesPoint = sSP;
             RecycleSeconds = iRecycleSeconds;
             InactivityRecycleSeconds = iInactivityRecycleSeconds;
