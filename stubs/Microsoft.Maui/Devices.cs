@@ -1,4 +1,4 @@
-// Stand-in for MAUI's Microsoft.Maui.Devices namespace: 004 SiriusWebSocketClient.cs names it in a using
+// Stand-in for MAUI's Microsoft.Maui.Devices namespace: WebSocketInterface/TestCrashException.cs names it in a using
 // and calls nothing from it.
 namespace Microsoft.Maui.Devices
 {

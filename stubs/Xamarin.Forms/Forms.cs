@@ -1,4 +1,4 @@
-// Stand-in for Xamarin.Forms as QuickScan (002) uses it, a thin layer over the MAUI stand-in: Application,
+// Stand-in for Xamarin.Forms as QuickScan uses it, a thin layer over the MAUI stand-in: Application,
 // ContentPage and WebView are MAUI's; DependencyService shares MAUI's registry, so a handler that the app
 // registers with [assembly: Dependency(typeof(...))] (read by Forms.Init, as Xamarin.Forms does) is what both
 // Xamarin.Forms' and MAUI's DependencyService.Get return. FormsAppCompatActivity.LoadApplication shows the

@@ -1,4 +1,4 @@
-// Stand-in for the parts of Android that only the reader SDK binding (001) names: Android.OS.Binder (base of the
+// Stand-in for the parts of Android that only the reader SDK binding (BarcodeAPI_V1_1_21) names: Android.OS.Binder (base of the
 // service stub), Android.Content.IServiceConnection, Android.Hardware.Camera, and namespaces that its files name
 // only in using lines (each holds one placeholder type so that the name exists).
 using System;
