@@ -45,7 +45,7 @@ namespace QuickCount.Shared
             }
             catch (Exception e)
             {
-                Logging.Log(2, "ExecQuery " + csSql + ": " + e.Message);
+                Logging.Log(Logging.Priority.ERROR, "ExecQuery " + csSql + ": " + e.Message);
                 if (bThrow)
                     throw;
             }
@@ -62,7 +62,7 @@ namespace QuickCount.Shared
             }
             catch (Exception e)
             {
-                Logging.Log(2, "ExecScalar " + csSql + ": " + e.Message);
+                Logging.Log(Logging.Priority.ERROR, "ExecScalar " + csSql + ": " + e.Message);
             }
             return default(T);
         }
@@ -77,7 +77,7 @@ namespace QuickCount.Shared
             }
             catch (Exception e)
             {
-                Logging.Log(2, "Exec " + csSql + ": " + e.Message);
+                Logging.Log(Logging.Priority.ERROR, "Exec " + csSql + ": " + e.Message);
             }
             return false;
         }
@@ -98,7 +98,7 @@ namespace QuickCount.Shared
             }
             catch (Exception e)
             {
-                Logging.Log(2, "WriteRecord " + rec.GetType().Name + ": " + e.Message);
+                Logging.Log(Logging.Priority.ERROR, "WriteRecord " + rec.GetType().Name + ": " + e.Message);
             }
             return false;
         }
@@ -114,7 +114,7 @@ namespace QuickCount.Shared
             }
             catch (Exception e)
             {
-                Logging.Log(2, "InsertRecord " + rec.GetType().Name + ": " + e.Message);
+                Logging.Log(Logging.Priority.ERROR, "InsertRecord " + rec.GetType().Name + ": " + e.Message);
             }
             return false;
         }
@@ -128,7 +128,7 @@ namespace QuickCount.Shared
             }
             catch (Exception e)
             {
-                Logging.Log(2, "GetTable " + typeof(T).Name + ": " + e.Message);
+                Logging.Log(Logging.Priority.ERROR, "GetTable " + typeof(T).Name + ": " + e.Message);
             }
             return null;
         }
@@ -153,7 +153,7 @@ namespace QuickCount.Shared
             }
             catch (Exception e)
             {
-                Logging.Log(2, "ReplaceTable " + csTable + ": " + e.Message);
+                Logging.Log(Logging.Priority.ERROR, "ReplaceTable " + csTable + ": " + e.Message);
             }
             return false;
         }
