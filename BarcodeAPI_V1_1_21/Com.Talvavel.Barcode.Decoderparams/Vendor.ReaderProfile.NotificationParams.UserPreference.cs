@@ -1,4 +1,4 @@
-// Vendor classes of the reader SDK that the binding's signatures name and no file of the first commit defines.
+// Stand-ins for vendor classes of the reader SDK that the binding's signatures name and no file defines.
 // Only their names are used here: there is no reader service to hand out real instances.
 namespace Com.Talvavel.Barcode.Decoderparams
 {

@@ -1,5 +1,5 @@
-// Symbology parameter classes and DependencyItems of the reader SDK that the binding's signatures name and no file of the
-// first commit defines. Only their names are used here, as for the classes in DecoderParams.cs.
+// Stand-ins for the symbology parameter classes and DependencyItems of the reader SDK that the binding's signatures
+// name and no file defines. Only their names are used here, as for ReaderProfile and the others beside them.
 namespace Com.Talvavel.Barcode.Decoderparams
 {
     [Android.Runtime.Register("com/talvavel/barcode/decoderparams/AustralianPostal", DoNotGenerateAcw = true)]
