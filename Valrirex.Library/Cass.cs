@@ -252,12 +252,15 @@ public static class Cass
                 return "Unable to verify address with server";
             }
 
-            AddressLine1 = XmlIn.GetCassResponse("AddressLine1");
-            AddressLine2 = XmlIn.GetCassResponse("AddressLine2");
-            City = XmlIn.GetCassResponse("City");
-            State = XmlIn.GetCassResponse("State");
-            ZipCode = XmlIn.GetCassResponse("PostalCode");
-            Country = XmlIn.GetCassResponse("CountryName");
+            if (XmlIn.GetCassResponse("TransmissionResults") == "")
+            {
+                AddressLine1 = XmlIn.GetCassResponse("AddressLine1");
+                AddressLine2 = XmlIn.GetCassResponse("AddressLine2");
+                City = XmlIn.GetCassResponse("City");
+                State = XmlIn.GetCassResponse("State");
+                ZipCode = XmlIn.GetCassResponse("PostalCode");
+                Country = XmlIn.GetCassResponse("CountryName");
+            }
 
             return FormatCassResult(XmlIn.GetCassResponse("TransmissionResults"), XmlIn.GetCassResponse("Results"));
         }

@@ -365,12 +365,15 @@ namespace Valrirex.Library
                 if (cassResult == null)
                     return "Unable to verify address with server";
 
-                addressLine1 = cassResult.GetCassResponse("AddressLine1");
-                addressLine2 = cassResult.GetCassResponse("AddressLine2");
-                city = cassResult.GetCassResponse("City");
-                state = cassResult.GetCassResponse("State");
-                zipCode = cassResult.GetCassResponse("PostalCode");
-                country = cassResult.GetCassResponse("CountryName");
+                if (cassResult.GetCassResponse("TransmissionResults") == "")
+                {
+                    addressLine1 = cassResult.GetCassResponse("AddressLine1");
+                    addressLine2 = cassResult.GetCassResponse("AddressLine2");
+                    city = cassResult.GetCassResponse("City");
+                    state = cassResult.GetCassResponse("State");
+                    zipCode = cassResult.GetCassResponse("PostalCode");
+                    country = cassResult.GetCassResponse("CountryName");
+                }
                 return FormatCassResult(cassResult.GetCassResponse("TransmissionResults"), cassResult.GetCassResponse("Results"));
             }
             catch (Exception ex)

@@ -129,4 +129,27 @@ public class LibraryTests
         Assert.True(core.PreProcessRawEntry(ref entry));
         Assert.Equal("AF31", entry);
     }
+
+    [Fact]
+    public void Cass_ATransmissionErrorLeavesTheAddressAsEntered()
+    {
+        var free = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+        free.Start();
+        string url = $"http://127.0.0.1:{((System.Net.IPEndPoint)free.LocalEndpoint).Port}/";
+        free.Stop();
+        using var http = new System.Net.HttpListener();
+        http.Prefixes.Add(url);
+        http.Start();
+        http.GetContextAsync().ContinueWith(t =>
+        {
+            var reply = Encoding.UTF8.GetBytes("<Response><TransmissionResults>GE05</TransmissionResults></Response>");
+            t.Result.Response.OutputStream.Write(reply);
+            t.Result.Response.Close();
+        });
+        new LocalIni { UsePinvoke = false }.SetString("CASS", "Server", url);
+
+        string line1 = "1 Main St", line2 = "Apt 2", city = "Springfield", state = "IL", zip = "62701", country = "US";
+        Assert.StartsWith("Invalid CustomerID", Cass.VerifyAddress(ref line1, ref line2, ref city, ref state, ref zip, ref country));
+        Assert.Equal(("1 Main St", "Apt 2", "Springfield", "IL", "62701", "US"), (line1, line2, city, state, zip, country));
+    }
 }
